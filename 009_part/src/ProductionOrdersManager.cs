@@ -276,16 +276,16 @@ public class ProductionOrdersManager : BusinessObjectManager
         // Besides the record set, the DLL call also exchanges the global BaanErrorDoc. The i4
         // return and that error document are what the ChangeResult types are built from.
         BaanDllCallParameterSpec[] bdcp_0 = {
-        new BaanDllCallParameterSpec(true, ScopeValue.LOCAL, "recordsetprodpla", "RecordSetProductionPlanning", null),
-        new BaanDllCallParameterSpec(true, ScopeValue.GLOBAL, "BaanErrorDoc", "BaanErrorDoc", null)
+        new BaanDllCallParameterSpec(true, ScopeValue.INOUT, "recordsetprodpla", "RecordSetProductionPlanning", null),
+        new BaanDllCallParameterSpec(true, ScopeValue.OUT, "BaanErrorDoc", "BaanErrorDoc", null)
         };
         s_bdc_ChangeProductionPlanning.setParameters(bdcp_0);
         // initialize BaanDllCallSpec: ChangeProductionOrder
         s_bdc_ChangeProductionOrder = new BaanDllCallSpec("otiboidll200006", "tiboidll200006.changeprodorder", "i4", null, Type.GetType("ChangeResultProductionOrders"));
 
         BaanDllCallParameterSpec[] bdcp_1 = {
-        new BaanDllCallParameterSpec(true, ScopeValue.LOCAL, "recordsetprodnorder", "RecordSetProductionOrders", null),
-        new BaanDllCallParameterSpec(true, ScopeValue.GLOBAL, "BaanErrorDoc", "BaanErrorDoc", null)
+        new BaanDllCallParameterSpec(true, ScopeValue.INOUT, "recordsetprodnorder", "RecordSetProductionOrders", null),
+        new BaanDllCallParameterSpec(true, ScopeValue.OUT, "BaanErrorDoc", "BaanErrorDoc", null)
         };
         s_bdc_ChangeProductionOrder.setParameters(bdcp_1);
 

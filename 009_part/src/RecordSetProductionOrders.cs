@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using OpenWorld.Adapter.Boi;
-using OpenWorld.Adapter.Boi.Repository;
 
 /// <summary>
 /// AutoDual exposes the public methods to COM clients through a generated dual interface.

@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using OpenWorld.Adapter.Boi;
-using OpenWorld.Adapter.Boi.Repository;
 
 /// <summary>
 /// AutoDual generates a COM dual interface from the public methods, whose order defines its layout.

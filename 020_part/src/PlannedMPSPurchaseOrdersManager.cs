@@ -54,20 +54,20 @@ new BusinessObjectManager.BaanSqlQueryParameterSpec("OrderNumber","i4","timps530
       // The record set goes in by reference; the error document is in-out, so server errors come
       // back through it rather than as an exception built here.
       s_bdc_Create.setParameters(new BusinessObjectManager.BaanDllCallParameterSpec[] { 
-new BusinessObjectManager.BaanDllCallParameterSpec(true, ScopeValue.Ref, "RecordSet", "RecordSet", null), 
-new BusinessObjectManager.BaanDllCallParameterSpec(true, ScopeValue.eWBInOut, "BaanErrorDoc", "BaanErrorDoc", null)});
+new BusinessObjectManager.BaanDllCallParameterSpec(true, ScopeValue.INOUT, "RecordSet", "RecordSet", null), 
+new BusinessObjectManager.BaanDllCallParameterSpec(true, ScopeValue.OUT, "BaanErrorDoc", "BaanErrorDoc", null)});
       s_bdc_Transfer = new BusinessObjectManager.BaanDllCallSpec("otiboidll200014", "tiboidll200014.transferorder", "i4", null, System.Type.GetType("TransferResultMPSPurchaseOrders"));
       // For Transfer and DeleteRange the record set is in-out, so the server can write rows back
       // into it.
       s_bdc_Transfer.setParameters(new BusinessObjectManager.BaanDllCallParameterSpec[] { 
-new BusinessObjectManager.BaanDllCallParameterSpec(true, ScopeValue.Ref, "TransferParametersWrapper", "TransferParametersWrapper", null), 
-new BusinessObjectManager.BaanDllCallParameterSpec(true, ScopeValue.eWBInOut, "RecordSet", "RecordSet", null), 
-new BusinessObjectManager.BaanDllCallParameterSpec(true, ScopeValue.eWBInOut, "BaanErrorDoc", "BaanErrorDoc", null)});
+new BusinessObjectManager.BaanDllCallParameterSpec(true, ScopeValue.INOUT, "TransferParametersWrapper", "TransferParametersWrapper", null), 
+new BusinessObjectManager.BaanDllCallParameterSpec(true, ScopeValue.OUT, "RecordSet", "RecordSet", null), 
+new BusinessObjectManager.BaanDllCallParameterSpec(true, ScopeValue.OUT, "BaanErrorDoc", "BaanErrorDoc", null)});
       s_bdc_DeleteRange = new BusinessObjectManager.BaanDllCallSpec("otiboidll200014", "tiboidll200014.DeleteObjRange", "i4", null, System.Type.GetType("DeleteRangeResult"));
       s_bdc_DeleteRange.setParameters(new BusinessObjectManager.BaanDllCallParameterSpec[] { 
-new BusinessObjectManager.BaanDllCallParameterSpec(true, ScopeValue.Ref, "DeleteRangeParametersWrapper", "DeleteRangeParametersWrapper", null), 
-new BusinessObjectManager.BaanDllCallParameterSpec(true, ScopeValue.eWBInOut, "RecordSet", "RecordSet", null), 
-new BusinessObjectManager.BaanDllCallParameterSpec(true, ScopeValue.eWBInOut, "BaanErrorDoc", "BaanErrorDoc", null)});
+new BusinessObjectManager.BaanDllCallParameterSpec(true, ScopeValue.INOUT, "DeleteRangeParametersWrapper", "DeleteRangeParametersWrapper", null), 
+new BusinessObjectManager.BaanDllCallParameterSpec(true, ScopeValue.OUT, "RecordSet", "RecordSet", null), 
+new BusinessObjectManager.BaanDllCallParameterSpec(true, ScopeValue.OUT, "BaanErrorDoc", "BaanErrorDoc", null)});
    }
 
    public PlannedMPSPurchaseOrdersManager() 

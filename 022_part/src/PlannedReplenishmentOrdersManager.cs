@@ -57,27 +57,27 @@ public class PlannedReplenishmentOrdersManager : BusinessObjectManager
 
 		// Parameter specification for Create
 		s_bdc_Create.setParameters(new BaanDllCallParameterSpec[] { 
-                new BaanDllCallParameterSpec(true, ScopeValue.IN_OTHER,
+                new BaanDllCallParameterSpec(true, ScopeValue.INOUT,
                 	"RecordSetPlannedDRPReplenishmentOrder", "RecordSet", null),
-                new BaanDllCallParameterSpec(true, ScopeValue.IN_OUT_ERROR,
+                new BaanDllCallParameterSpec(true, ScopeValue.OUT,
                 	"BaanErrorDoc", "BaanErrorDoc", null)});
 
 		// Parameter specification for Transfer
 		s_bdc_Transfer.setParameters(new BaanDllCallParameterSpec[] { 
-                new BaanDllCallParameterSpec(true, ScopeValue.IN_OTHER,
+                new BaanDllCallParameterSpec(true, ScopeValue.INOUT,
                 	"TransferParametersWrapper", "TransferParametersWrapper", null),
-                new BaanDllCallParameterSpec(true, ScopeValue.IN_OUT_ERROR,
+                new BaanDllCallParameterSpec(true, ScopeValue.OUT,
                 	"RecordSetPlannedDRPReplenishmentOrder", "RecordSet", null),
-                new BaanDllCallParameterSpec(true, ScopeValue.IN_OUT_ERROR,
+                new BaanDllCallParameterSpec(true, ScopeValue.OUT,
                 	"BaanErrorDoc", "BaanErrorDoc", null)});
 
 		// Parameter specification for DeleteRange
 		s_bdc_DeleteRange.setParameters(new BaanDllCallParameterSpec[] { 
-                new BaanDllCallParameterSpec(true, ScopeValue.IN_OTHER,
+                new BaanDllCallParameterSpec(true, ScopeValue.INOUT,
                 	"DeleteRangeParametersWrapper", "DeleteRangeParametersWrapper", null),
-                new BaanDllCallParameterSpec(true, ScopeValue.IN_OUT_ERROR,
+                new BaanDllCallParameterSpec(true, ScopeValue.OUT,
                 	"RecordSetPlannedDRPReplenishmentOrder", "RecordSet", null),
-                new BaanDllCallParameterSpec(true, ScopeValue.IN_OUT_ERROR,
+                new BaanDllCallParameterSpec(true, ScopeValue.OUT,
                 	"BaanErrorDoc", "BaanErrorDoc", null)});
 	}
 

@@ -122,22 +122,22 @@ public class SignalsManager : BusinessObjectManager {
     }
     
     public SignalsIterator ListForPlanner(String p_FromSignalCode, String p_ToSignalCode) {
-        return new SignalsIterator(baanSqlQueryIterator(s_bsq_ListForPlanner, new object [] { p_FromSignalCode, p_ToSignalCode } ));
+        return new SignalsIterator(baanSqlQueryIterator(s_bsq_ListForPlanner, new string [] { p_FromSignalCode, p_ToSignalCode } ));
     }
     
     public void addListForPlanner(String p_FromSignalCode, String p_ToSignalCode) {
-        addBaanSqlQuery(s_bsq_ListForPlanner, new object [] { p_FromSignalCode, p_ToSignalCode } );
+        addBaanSqlQuery(s_bsq_ListForPlanner, new string [] { p_FromSignalCode, p_ToSignalCode } );
     }
     
     public Signals Show(String p_SignalCode) {
-        BusinessObject bo = baanSqlQueryBusinessObject(s_bsq_Show, new object [] { p_SignalCode } );
+        BusinessObject bo = baanSqlQueryBusinessObject(s_bsq_Show, new string [] { p_SignalCode } );
         // A code with no matching row gives null, which COM clients receive as a null reference
         // instead of an empty Signals.
         return (bo == null) ? null : new Signals(bo);
     }
     
     public void addShow(String p_SignalCode) {
-        addBaanSqlQuery(s_bsq_Show, new object [] { p_SignalCode } );
+        addBaanSqlQuery(s_bsq_Show, new string [] { p_SignalCode } );
     }
     
     protected override Type[] getBusinessObjectTypes() {

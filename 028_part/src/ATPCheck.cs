@@ -1,6 +1,5 @@
 using System;
 using System.Xml.Serialization;
-using OpenWorld.Adapter.Common;
 using OpenWorld.Adapter.Boi;
 
 /// <summary>

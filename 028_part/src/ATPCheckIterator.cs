@@ -1,5 +1,4 @@
 using System;
-using OpenWorld.Adapter.Common;
 using OpenWorld.Adapter.Boi;
 
 /// <summary>

@@ -1,5 +1,4 @@
 using System;
-using OpenWorld.Adapter.Common;
 using OpenWorld.Adapter.Boi;
 
 /// <summary>
@@ -170,13 +169,13 @@ public class ATPCheckManager : BusinessObjectManager
 		l_parameterSpecs = new BaanDllCallParameterSpec[2];
 		l_parameterSpecs[0] = new BaanDllCallParameterSpec(
 				true,
-				ScopeValue.BothBaan,
+				ScopeValue.INOUT,
 				"RecordSet",
 				"RecordSet",
 				null);
 		l_parameterSpecs[1] = new BaanDllCallParameterSpec(
 				true,
-				ScopeValue.LibraryBaan,
+				ScopeValue.OUT,
 				"BaanErrorDoc",
 				"BaanErrorDoc",
 				null);

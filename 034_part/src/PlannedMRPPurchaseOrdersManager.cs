@@ -57,27 +57,27 @@ Type.GetType("CreateResult")
                     // The first parameter is session-scoped and the rest are global. The RecordSet
                     // or wrapper passed by the caller fills the first slot, and BaanErrorDoc
                     // carries server errors.
-                    bdcps[0] = new BaanDllCallParameterSpec(true /* inout */, ScopeValue.Session /* scope */,
+                    bdcps[0] = new BaanDllCallParameterSpec(true /* inout */, ScopeValue.INOUT /* scope */,
                         "RecordSet", "RecordSet", null);
-                    bdcps[1] = new BaanDllCallParameterSpec(true /* inout */, ScopeValue.Global /* scope */,
+                    bdcps[1] = new BaanDllCallParameterSpec(true /* inout */, ScopeValue.OUT /* scope */,
                         "BaanErrorDoc", "BaanErrorDoc", null);
                     s_bdc_Create.setParameters(bdcps);
             s_bdc_Transfer = new BaanDllCallSpec("otiboidll0007", "tiboidll0007.transferorder", "i4", null, Type.GetType("TransferResultMRPPurchaseOrders"));
                     bdcps = new BaanDllCallParameterSpec[3];
-                    bdcps[0] = new BaanDllCallParameterSpec(true /* inout */, ScopeValue.Session /* scope */,
+                    bdcps[0] = new BaanDllCallParameterSpec(true /* inout */, ScopeValue.INOUT /* scope */,
                         "TransferParametersWrapper", "TransferParametersWrapper", null);
-                    bdcps[1] = new BaanDllCallParameterSpec(true /* inout */, ScopeValue.Global /* scope */,
+                    bdcps[1] = new BaanDllCallParameterSpec(true /* inout */, ScopeValue.OUT /* scope */,
                         "RecordSet", "RecordSet", null);
-                    bdcps[2] = new BaanDllCallParameterSpec(true /* inout */, ScopeValue.Global /* scope */,
+                    bdcps[2] = new BaanDllCallParameterSpec(true /* inout */, ScopeValue.OUT /* scope */,
                         "BaanErrorDoc", "BaanErrorDoc", null);
                     s_bdc_Transfer.setParameters(bdcps);
             s_bdc_DeleteRange = new BaanDllCallSpec("otiboidll0007", "tiboidll0007.DeleteObjRange", "i4", null, Type.GetType("DeleteRangeResultMRPPurchaseOrders"));
                     bdcps = new BaanDllCallParameterSpec[3];
-                    bdcps[0] = new BaanDllCallParameterSpec(true /* inout */, ScopeValue.Session /* scope */,
+                    bdcps[0] = new BaanDllCallParameterSpec(true /* inout */, ScopeValue.INOUT /* scope */,
                         "DeleteRangeParametersWrapper", "DeleteRangeParametersWrapper", null);
-                    bdcps[1] = new BaanDllCallParameterSpec(true /* inout */, ScopeValue.Global /* scope */,
+                    bdcps[1] = new BaanDllCallParameterSpec(true /* inout */, ScopeValue.OUT /* scope */,
                         "RecordSet", "RecordSet", null);
-                    bdcps[2] = new BaanDllCallParameterSpec(true /* inout */, ScopeValue.Global /* scope */,
+                    bdcps[2] = new BaanDllCallParameterSpec(true /* inout */, ScopeValue.OUT /* scope */,
                         "BaanErrorDoc", "BaanErrorDoc", null);
                     s_bdc_DeleteRange.setParameters(bdcps);
         }

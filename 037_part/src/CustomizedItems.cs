@@ -1,8 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using OpenWorld.Adapter.Boi;
-using OpenWorld.Adapter.Boi.Exceptions;
-using OpenWorld.Adapter.Boi.Generics;
 
 /// <summary>
 /// Exposed to COM with a dual interface, so every public method becomes part of the COM contract;

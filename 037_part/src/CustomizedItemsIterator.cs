@@ -1,6 +1,5 @@
 using System.Runtime.InteropServices;
 using OpenWorld.Adapter.Boi;
-using OpenWorld.Adapter.Boi.Exceptions;
 
 [ClassInterface(ClassInterfaceType.AutoDual)]
 public class CustomizedItemsIterator

@@ -1,6 +1,5 @@
 using System;
 using OpenWorld.Adapter.Boi;
-using OpenWorld.Adapter.Utilities;
 
 using System.Runtime.InteropServices;
 

@@ -77,7 +77,7 @@ public class MCSParametersManager : BusinessObjectManager
 		s_bdc_GetMCSParameter = new BaanDllCallSpec("otcmcsdll0095", "tcmcs.dll0095.is.infor.scm.planner.implemented", "ui1", null, Type.GetType("UpdateResult"));
 		BaanDllCallParameterSpec[] parameters = new BaanDllCallParameterSpec[1]
 		{
-			new BaanDllCallParameterSpec(false, ScopeValue.ValueScalar, "Commit", "ui1", null)
+			new BaanDllCallParameterSpec(false, ScopeValue.IN, "Commit", "ui1", null)
 		};
 		s_bdc_GetMCSParameter.setParameters(parameters);
 	}

@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using OpenWorld.Adapter.Boi;
-using System.Windows.Forms;
 
 [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.AutoDual)]
 public class TransferParameters : BusinessObject{

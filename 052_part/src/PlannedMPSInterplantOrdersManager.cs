@@ -185,22 +185,22 @@ public class PlannedMPSInterplantOrdersManager : BusinessObjectManager {
         // Create declares an In record set and an Out error document. The position of each entry
         // must line up with the argument arrays built in the methods above.
         s_bdc_Create.setParameters(new BaanDllCallParameterSpec[]{
-            new BaanDllCallParameterSpec(true, ScopeValue.In, "RecordSet", "RecordSet", null),
-            new BaanDllCallParameterSpec(true, ScopeValue.Out, "BaanErrorDoc", "BaanErrorDoc", null)
+            new BaanDllCallParameterSpec(true, ScopeValue.INOUT, "RecordSet", "RecordSet", null),
+            new BaanDllCallParameterSpec(true, ScopeValue.OUT, "BaanErrorDoc", "BaanErrorDoc", null)
         });
 
         // Transfer also declares an Out record set ahead of the error document.
         s_bdc_Transfer.setParameters(new BaanDllCallParameterSpec[]{
-            new BaanDllCallParameterSpec(true, ScopeValue.In, "TransferParametersWrapper", "TransferParametersWrapper", null),
-            new BaanDllCallParameterSpec(true, ScopeValue.Out, "RecordSet", "RecordSet", null),
-            new BaanDllCallParameterSpec(true, ScopeValue.Out, "BaanErrorDoc", "BaanErrorDoc", null)
+            new BaanDllCallParameterSpec(true, ScopeValue.INOUT, "TransferParametersWrapper", "TransferParametersWrapper", null),
+            new BaanDllCallParameterSpec(true, ScopeValue.OUT, "RecordSet", "RecordSet", null),
+            new BaanDllCallParameterSpec(true, ScopeValue.OUT, "BaanErrorDoc", "BaanErrorDoc", null)
         });
 
         // DeleteRange uses the same parameter layout as Transfer, with its own wrapper as input.
         s_bdc_DeleteRange.setParameters(new BaanDllCallParameterSpec[]{
-            new BaanDllCallParameterSpec(true, ScopeValue.In, "DeleteRangeParametersWrapper", "DeleteRangeParametersWrapper", null),
-            new BaanDllCallParameterSpec(true, ScopeValue.Out, "RecordSet", "RecordSet", null),
-            new BaanDllCallParameterSpec(true, ScopeValue.Out, "BaanErrorDoc", "BaanErrorDoc", null)
+            new BaanDllCallParameterSpec(true, ScopeValue.INOUT, "DeleteRangeParametersWrapper", "DeleteRangeParametersWrapper", null),
+            new BaanDllCallParameterSpec(true, ScopeValue.OUT, "RecordSet", "RecordSet", null),
+            new BaanDllCallParameterSpec(true, ScopeValue.OUT, "BaanErrorDoc", "BaanErrorDoc", null)
         });
     }
 }

@@ -143,20 +143,20 @@ public class PlannedMPSProductionOrdersManager: BusinessObjectManager
     // The order of the parameter specs defines the order of the DLL call arguments. BaanErrorDoc
     // is passed by reference so the server can fill in errors.
     BusinessObjectManager.BaanDllCallParameterSpec[] create_parameterSpec = new BusinessObjectManager.BaanDllCallParameterSpec[]{
-        new BusinessObjectManager.BaanDllCallParameterSpec(true, ScopeValue.INPUT_VALUE, "RecordSet", "RecordSet", null),
-        new BusinessObjectManager.BaanDllCallParameterSpec(true, ScopeValue.INPUT_REFERENCE, "BaanErrorDoc", "BaanErrorDoc", null)};
+        new BusinessObjectManager.BaanDllCallParameterSpec(true, ScopeValue.INOUT, "RecordSet", "RecordSet", null),
+        new BusinessObjectManager.BaanDllCallParameterSpec(true, ScopeValue.OUT, "BaanErrorDoc", "BaanErrorDoc", null)};
     s_bdc_Create.setParameters(create_parameterSpec);
     s_bdc_Transfer = new BusinessObjectManager.BaanDllCallSpec("otiboidll200013", "tiboidll200013.transferorder", "i4", null, Type.GetType("TransferResultMPSProductionOrders"));
     BusinessObjectManager.BaanDllCallParameterSpec[] transfer_parameterSpec = new BusinessObjectManager.BaanDllCallParameterSpec[]{
-        new BusinessObjectManager.BaanDllCallParameterSpec(true, ScopeValue.INPUT_VALUE, "TransferParametersWrapper", "TransferParametersWrapper", null),
-        new BusinessObjectManager.BaanDllCallParameterSpec(true, ScopeValue.INPUT_REFERENCE, "RecordSet", "RecordSet", null),
-        new BusinessObjectManager.BaanDllCallParameterSpec(true, ScopeValue.INPUT_REFERENCE, "BaanErrorDoc", "BaanErrorDoc", null)};
+        new BusinessObjectManager.BaanDllCallParameterSpec(true, ScopeValue.INOUT, "TransferParametersWrapper", "TransferParametersWrapper", null),
+        new BusinessObjectManager.BaanDllCallParameterSpec(true, ScopeValue.OUT, "RecordSet", "RecordSet", null),
+        new BusinessObjectManager.BaanDllCallParameterSpec(true, ScopeValue.OUT, "BaanErrorDoc", "BaanErrorDoc", null)};
     s_bdc_Transfer.setParameters(transfer_parameterSpec);
     s_bdc_DeleteRange = new BusinessObjectManager.BaanDllCallSpec("otiboidll200013", "tiboidll200013.DeleteObjRange", "i4", null, Type.GetType("DeleteRangeResult"));
     BusinessObjectManager.BaanDllCallParameterSpec[] deleterange_parameterSpec = new BusinessObjectManager.BaanDllCallParameterSpec[]{
-        new BusinessObjectManager.BaanDllCallParameterSpec(true, ScopeValue.INPUT_VALUE, "DeleteRangeParametersWrapper", "DeleteRangeParametersWrapper", null),
-        new BusinessObjectManager.BaanDllCallParameterSpec(true, ScopeValue.INPUT_REFERENCE, "RecordSet", "RecordSet", null),
-        new BusinessObjectManager.BaanDllCallParameterSpec(true, ScopeValue.INPUT_REFERENCE, "BaanErrorDoc", "BaanErrorDoc", null)};
+        new BusinessObjectManager.BaanDllCallParameterSpec(true, ScopeValue.INOUT, "DeleteRangeParametersWrapper", "DeleteRangeParametersWrapper", null),
+        new BusinessObjectManager.BaanDllCallParameterSpec(true, ScopeValue.OUT, "RecordSet", "RecordSet", null),
+        new BusinessObjectManager.BaanDllCallParameterSpec(true, ScopeValue.OUT, "BaanErrorDoc", "BaanErrorDoc", null)};
     s_bdc_DeleteRange.setParameters(deleterange_parameterSpec);
   }
 }

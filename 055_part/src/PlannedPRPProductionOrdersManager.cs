@@ -169,9 +169,9 @@ public class PlannedPRPProductionOrdersManager : BusinessObjectManager
 		// The error document is an out parameter listed after the input, so backend errors come
 		// back as a returned element rather than as an exception here.
 		bdcPlist[0] = new BaanDllCallParameterSpec(
-				true, ScopeValue.io, "RecordSet", "RecordSet",null);
+				true, ScopeValue.INOUT, "RecordSet", "RecordSet",null);
 		bdcPlist[1] = new BaanDllCallParameterSpec(
-				true, ScopeValue.@out, "BaanErrorDoc", "BaanErrorDoc",null);
+				true, ScopeValue.OUT, "BaanErrorDoc", "BaanErrorDoc",null);
 		s_bdc_Create.setParameters(bdcPlist);
 
 	s_bdc_Transfer = new BaanDllCallSpec(
@@ -182,11 +182,11 @@ public class PlannedPRPProductionOrdersManager : BusinessObjectManager
 		typeof(TransferResultPRPProductionOrders));
 		 bdcPlist = new BaanDllCallParameterSpec[3];
 		bdcPlist[0] = new BaanDllCallParameterSpec(
-				true, ScopeValue.io, "TransferParametersWrapper", "TransferParametersWrapper",null);
+				true, ScopeValue.INOUT, "TransferParametersWrapper", "TransferParametersWrapper",null);
 		bdcPlist[1] = new BaanDllCallParameterSpec(
-				true, ScopeValue.@out, "RecordSet", "RecordSet",null);
+				true, ScopeValue.OUT, "RecordSet", "RecordSet",null);
 		bdcPlist[2] = new BaanDllCallParameterSpec(
-				true, ScopeValue.@out, "BaanErrorDoc", "BaanErrorDoc",null);
+				true, ScopeValue.OUT, "BaanErrorDoc", "BaanErrorDoc",null);
 		s_bdc_Transfer.setParameters(bdcPlist);
 
 	s_bdc_DeleteRange = new BaanDllCallSpec(
@@ -197,11 +197,11 @@ public class PlannedPRPProductionOrdersManager : BusinessObjectManager
 		typeof(DeleteRangeResultPRPProductionOrders));
 		 bdcPlist = new BaanDllCallParameterSpec[3];
 		bdcPlist[0] = new BaanDllCallParameterSpec(
-				true, ScopeValue.io, "DeleteRangeParametersWrapper", "DeleteRangeParametersWrapper",null);
+				true, ScopeValue.INOUT, "DeleteRangeParametersWrapper", "DeleteRangeParametersWrapper",null);
 		bdcPlist[1] = new BaanDllCallParameterSpec(
-				true, ScopeValue.@out, "RecordSet", "RecordSet",null);
+				true, ScopeValue.OUT, "RecordSet", "RecordSet",null);
 		bdcPlist[2] = new BaanDllCallParameterSpec(
-				true, ScopeValue.@out, "BaanErrorDoc", "BaanErrorDoc",null);
+				true, ScopeValue.OUT, "BaanErrorDoc", "BaanErrorDoc",null);
 		s_bdc_DeleteRange.setParameters(bdcPlist);
         }
 }

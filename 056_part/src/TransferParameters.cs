@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using OpenWorld.Adapter.Boi;
-using OpenWorld.Adapter.Boi.Type;
 
 /// <summary>
 /// Business object for the selection ranges and order settings of a transfer. Each value lives in a

@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using OpenWorld.Adapter.Boi;
-using OpenWorld.Adapter.Boi.Type;
 
 /// <summary>
 /// Holds a repeated list of TransferParameters plus an ObjectID attribute, used as one member of

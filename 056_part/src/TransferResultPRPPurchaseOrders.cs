@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using OpenWorld.Adapter.Boi;
-using OpenWorld.Adapter.Boi.Type;
 
 /// <summary>
 /// Result of the transfer call: the return value, the parameters echoed back, the selected record

@@ -261,35 +261,35 @@ public class PlannedPRPWarehouseOrdersManager : BusinessObjectManager
     s_bdc_GenerateOutboundAdvice = new BaanDllCallSpec("otdboidll0006", "tdboidll0006.generateoutbounddata", "i4", null, Type.GetType("GenerateResultOutboundData"));
     // The record set is passed in as the element. The success record set and BaanErrorDoc are
     // UPDATE parameters that the DLL fills in, and they come back in the result object.
-    BaanDllCallParameterSpec[] l_parameterGenerateOutbound = new BaanDllCallParameterSpec[3] { new BaanDllCallParameterSpec(true, ScopeValue.ELEMENT, "RecordSetGenerateOutbound", "RecordSetGenerateOutbound", null),
-                                                                                               new BaanDllCallParameterSpec(true, ScopeValue.UPDATE, "RecordSetProcessSuccessOutboundData", "RecordSetProcessSuccessOutboundData", null),
-                                                                                               new BaanDllCallParameterSpec(true, ScopeValue.UPDATE,  "BaanErrorDoc", "BaanErrorDoc", null)};
+    BaanDllCallParameterSpec[] l_parameterGenerateOutbound = new BaanDllCallParameterSpec[3] { new BaanDllCallParameterSpec(true, ScopeValue.INOUT, "RecordSetGenerateOutbound", "RecordSetGenerateOutbound", null),
+                                                                                               new BaanDllCallParameterSpec(true, ScopeValue.OUT, "RecordSetProcessSuccessOutboundData", "RecordSetProcessSuccessOutboundData", null),
+                                                                                               new BaanDllCallParameterSpec(true, ScopeValue.OUT,  "BaanErrorDoc", "BaanErrorDoc", null)};
     s_bdc_GenerateOutboundAdvice.setParameters(l_parameterGenerateOutbound);
 
     s_bdc_ReleaseOutBoundData = new BaanDllCallSpec("otdboidll0006", "tdboidll0006.releaseoutbounddata", "i4", null, Type.GetType("ReleaseResultOutboundData"));
-    BaanDllCallParameterSpec[] l_parameterReleaseOutBoundData = new BaanDllCallParameterSpec[3] { new BaanDllCallParameterSpec(true, ScopeValue.ELEMENT, "RecordSetReleaseOutbound", "RecordSetReleaseOutbound", null),
-                                                                                                  new BaanDllCallParameterSpec(true, ScopeValue.UPDATE, "RecordSetProcessSuccessOutboundData", "RecordSetProcessSuccessOutboundData", null),
-                                                                                                  new BaanDllCallParameterSpec(true, ScopeValue.UPDATE, "BaanErrorDoc", "BaanErrorDoc", null)};
+    BaanDllCallParameterSpec[] l_parameterReleaseOutBoundData = new BaanDllCallParameterSpec[3] { new BaanDllCallParameterSpec(true, ScopeValue.INOUT, "RecordSetReleaseOutbound", "RecordSetReleaseOutbound", null),
+                                                                                                  new BaanDllCallParameterSpec(true, ScopeValue.OUT, "RecordSetProcessSuccessOutboundData", "RecordSetProcessSuccessOutboundData", null),
+                                                                                                  new BaanDllCallParameterSpec(true, ScopeValue.OUT, "BaanErrorDoc", "BaanErrorDoc", null)};
     s_bdc_ReleaseOutBoundData.setParameters(l_parameterReleaseOutBoundData);
 
     // Create is the only call declared with no "i4" return type and with "elements" in the fourth
     // argument, unlike the other four calls.
     s_bdc_Create = new BaanDllCallSpec("otiboidll200001", "tiboidll200001.create", null, "elements", Type.GetType("CreateResult"));
-    BaanDllCallParameterSpec[] l_parameterCreate = new BaanDllCallParameterSpec[2] { new BaanDllCallParameterSpec(true, ScopeValue.ELEMENT, "RecordSet", "RecordSet", null),
-                                                                                     new BaanDllCallParameterSpec(true, ScopeValue.UPDATE, "BaanErrorDoc", "BaanErrorDoc", null)};
+    BaanDllCallParameterSpec[] l_parameterCreate = new BaanDllCallParameterSpec[2] { new BaanDllCallParameterSpec(true, ScopeValue.INOUT, "RecordSet", "RecordSet", null),
+                                                                                     new BaanDllCallParameterSpec(true, ScopeValue.OUT, "BaanErrorDoc", "BaanErrorDoc", null)};
     s_bdc_Create.setParameters(l_parameterCreate);
     s_bdc_DeleteRange = new BaanDllCallSpec("otiboidll200001", "tiboidll200001.DeleteObjRange", "i4", null, Type.GetType("DeleteRangeResult"));
     // DeleteRange and Transfer take their wrapper as input and hand back the affected records in
     // RecordSet together with BaanErrorDoc.
-    BaanDllCallParameterSpec[] l_parameterDeleteRange = new BaanDllCallParameterSpec[3] { new BaanDllCallParameterSpec(true, ScopeValue.ELEMENT, "DeleteRangeParametersWrapper", "DeleteRangeParametersWrapper", null),
-                                                                                          new BaanDllCallParameterSpec(true, ScopeValue.UPDATE, "RecordSet", "RecordSet", null),
-                                                                                          new BaanDllCallParameterSpec(true, ScopeValue.UPDATE, "BaanErrorDoc", "BaanErrorDoc", null)};
+    BaanDllCallParameterSpec[] l_parameterDeleteRange = new BaanDllCallParameterSpec[3] { new BaanDllCallParameterSpec(true, ScopeValue.INOUT, "DeleteRangeParametersWrapper", "DeleteRangeParametersWrapper", null),
+                                                                                          new BaanDllCallParameterSpec(true, ScopeValue.OUT, "RecordSet", "RecordSet", null),
+                                                                                          new BaanDllCallParameterSpec(true, ScopeValue.OUT, "BaanErrorDoc", "BaanErrorDoc", null)};
     s_bdc_DeleteRange.setParameters(l_parameterDeleteRange);
 
     s_bdc_Transfer = new BaanDllCallSpec("otiboidll200001", "tiboidll200001.transferorder", "i4", null, Type.GetType("TransferResultPRPWarehouseOrders"));
-    BaanDllCallParameterSpec[] l_parameterTransfer = new BaanDllCallParameterSpec[3] { new BaanDllCallParameterSpec(true, ScopeValue.ELEMENT, "TransferParametersWrapper", "TransferParametersWrapper", null),
-                                                                                       new BaanDllCallParameterSpec(true, ScopeValue.UPDATE, "RecordSet", "RecordSet", null),
-                                                                                       new BaanDllCallParameterSpec(true, ScopeValue.UPDATE, "BaanErrorDoc", "BaanErrorDoc", null)};
+    BaanDllCallParameterSpec[] l_parameterTransfer = new BaanDllCallParameterSpec[3] { new BaanDllCallParameterSpec(true, ScopeValue.INOUT, "TransferParametersWrapper", "TransferParametersWrapper", null),
+                                                                                       new BaanDllCallParameterSpec(true, ScopeValue.OUT, "RecordSet", "RecordSet", null),
+                                                                                       new BaanDllCallParameterSpec(true, ScopeValue.OUT, "BaanErrorDoc", "BaanErrorDoc", null)};
     s_bdc_Transfer.setParameters(l_parameterTransfer);
   }
 }

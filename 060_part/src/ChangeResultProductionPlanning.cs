@@ -1,9 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using OpenWorld.Adapter.Boi;
-using OpenWorld.Adapter.Kernel;
-using OpenWorld.Arsc.Boi;
-using OpenWorld.Arsc.BasicFunctions;
 //--------------------------------------------
 [ClassInterface(ClassInterfaceType.AutoDual)]
 public class ChangeResultProductionPlanning: BusinessObject

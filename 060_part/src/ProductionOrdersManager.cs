@@ -1193,13 +1193,13 @@ public class ProductionOrdersManager : BusinessObjectManager
             a_bdcps_CreateProductionOrder = new BaanDllCallParameterSpec[]{
                 new BaanDllCallParameterSpec(
                     /* bool p_bIn */ true,
-                    /* ScopeValue p_ScopeValue */ ScopeValue.InOut,
+                    /* ScopeValue p_ScopeValue */ ScopeValue.INOUT,
                     /* String p_strBaanName */ "RecordSet",
                     /* String p_strBusinessObjectFieldName */ "RecordSet",
                     /* String p_strRelatedQueryField */ null),
                 new BaanDllCallParameterSpec(
                     /* bool p_bIn */ true,
-                    /* ScopeValue p_ScopeValue */ ScopeValue.Out,
+                    /* ScopeValue p_ScopeValue */ ScopeValue.OUT,
                     /* String p_strBaanName */ "BaanErrorDoc",
                     /* String p_strBusinessObjectFieldName */ "BaanErrorDoc",
                     /* String p_strRelatedQueryField */ null)
@@ -1221,13 +1221,13 @@ public class ProductionOrdersManager : BusinessObjectManager
             a_bdcps_ChangeProductionPlanning = new BaanDllCallParameterSpec[]{
                 new BaanDllCallParameterSpec(
                     /* bool p_bIn */ true,
-                    /* ScopeValue p_ScopeValue */ ScopeValue.InOut,
+                    /* ScopeValue p_ScopeValue */ ScopeValue.INOUT,
                     /* String p_strBaanName */ "recordsetprodpla",
                     /* String p_strBusinessObjectFieldName */ "RecordSetProductionPlanning",
                     /* String p_strRelatedQueryField */ null),
                 new BaanDllCallParameterSpec(
                     /* bool p_bIn */ true,
-                    /* ScopeValue p_ScopeValue */ ScopeValue.Out,
+                    /* ScopeValue p_ScopeValue */ ScopeValue.OUT,
                     /* String p_strBaanName */ "BaanErrorDoc",
                     /* String p_strBusinessObjectFieldName */ "BaanErrorDoc",
                     /* String p_strRelatedQueryField */ null)
@@ -1249,13 +1249,13 @@ public class ProductionOrdersManager : BusinessObjectManager
             a_bdcps_DeleteEstimatedMaterials = new BaanDllCallParameterSpec[]{
                 new BaanDllCallParameterSpec(
                     /* bool p_bIn */ true,
-                    /* ScopeValue p_ScopeValue */ ScopeValue.InOut,
+                    /* ScopeValue p_ScopeValue */ ScopeValue.INOUT,
                     /* String p_strBaanName */ "recsetestimaterials",
                     /* String p_strBusinessObjectFieldName */ "RecordSetEstimatedMaterials",
                     /* String p_strRelatedQueryField */ null),
                 new BaanDllCallParameterSpec(
                     /* bool p_bIn */ true,
-                    /* ScopeValue p_ScopeValue */ ScopeValue.Out,
+                    /* ScopeValue p_ScopeValue */ ScopeValue.OUT,
                     /* String p_strBaanName */ "BaanErrorDoc",
                     /* String p_strBusinessObjectFieldName */ "BaanErrorDoc",
                     /* String p_strRelatedQueryField */ null)
@@ -1275,13 +1275,13 @@ public class ProductionOrdersManager : BusinessObjectManager
             a_bdcps_ChangeProductionOrder = new BaanDllCallParameterSpec[]{
                 new BaanDllCallParameterSpec(
                     /* bool p_bIn */ true,
-                    /* ScopeValue p_ScopeValue */ ScopeValue.InOut,
+                    /* ScopeValue p_ScopeValue */ ScopeValue.INOUT,
                     /* String p_strBaanName */ "RecordSet",
                     /* String p_strBusinessObjectFieldName */ "RecordSet",
                     /* String p_strRelatedQueryField */ null),
                 new BaanDllCallParameterSpec(
                     /* bool p_bIn */ true,
-                    /* ScopeValue p_ScopeValue */ ScopeValue.Out,
+                    /* ScopeValue p_ScopeValue */ ScopeValue.OUT,
                     /* String p_strBaanName */ "BaanErrorDoc",
                     /* String p_strBusinessObjectFieldName */ "BaanErrorDoc",
                     /* String p_strRelatedQueryField */ null)
@@ -1301,13 +1301,13 @@ public class ProductionOrdersManager : BusinessObjectManager
             a_bdcps_CreateEstimatedMaterials = new BaanDllCallParameterSpec[]{
                 new BaanDllCallParameterSpec(
                     /* bool p_bIn */ true,
-                    /* ScopeValue p_ScopeValue */ ScopeValue.InOut,
+                    /* ScopeValue p_ScopeValue */ ScopeValue.INOUT,
                     /* String p_strBaanName */ "recsetestimaterials",
                     /* String p_strBusinessObjectFieldName */ "RecordSetEstimatedMaterials",
                     /* String p_strRelatedQueryField */ null),
                 new BaanDllCallParameterSpec(
                     /* bool p_bIn */ true,
-                    /* ScopeValue p_ScopeValue */ ScopeValue.Out,
+                    /* ScopeValue p_ScopeValue */ ScopeValue.OUT,
                     /* String p_strBaanName */ "BaanErrorDoc",
                     /* String p_strBusinessObjectFieldName */ "BaanErrorDoc",
                     /* String p_strRelatedQueryField */ null)

@@ -145,9 +145,9 @@ public class ProjectsManager : BusinessObjectManager {
       new BusinessObjectManager.BaanDllCallParameterSpec[2];
     // Both range bounds are declared as strings with length six.
     dllcall_parameters[0] = 
-      new BusinessObjectManager.BaanDllCallParameterSpec(false, ScopeValue.DESC, "fromproject", "string", "6");
+      new BusinessObjectManager.BaanDllCallParameterSpec(false, ScopeValue.IN, "fromproject", "string", "6");
     dllcall_parameters[1] = 
-      new BusinessObjectManager.BaanDllCallParameterSpec(false, ScopeValue.DESC, "toproject", "string", "6");
+      new BusinessObjectManager.BaanDllCallParameterSpec(false, ScopeValue.IN, "toproject", "string", "6");
     s_bdc_UpdateProjectTables.setParameters(dllcall_parameters);
   }
 }

@@ -126,8 +126,8 @@ public class PurchaseOrdersManager : BusinessObjectManager
         // sets the caller supplies.
         s_bdc_Create.setParameters(
             new BaanDllCallParameterSpec[] {
-                new BaanDllCallParameterSpec(true, ScopeValue.T, "RecordSet", "RecordSet", null),
-                new BaanDllCallParameterSpec(true, ScopeValue.T, "RecordSetLine", "RecordSetLine", null),
-                new BaanDllCallParameterSpec(true, ScopeValue.i, "BaanErrorDoc", "BaanErrorDoc", null)});
+                new BaanDllCallParameterSpec(true, ScopeValue.INOUT, "RecordSet", "RecordSet", null),
+                new BaanDllCallParameterSpec(true, ScopeValue.INOUT, "RecordSetLine", "RecordSetLine", null),
+                new BaanDllCallParameterSpec(true, ScopeValue.OUT, "BaanErrorDoc", "BaanErrorDoc", null)});
     }
 }

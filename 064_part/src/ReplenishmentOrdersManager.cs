@@ -313,9 +313,9 @@ public class ReplenishmentOrdersManager : BusinessObjectManager
 
         // *** BDC_CreateParameters * 
         bdc_parameters = new BusinessObjectManager.BaanDllCallParameterSpec[]{
-            new BusinessObjectManager.BaanDllCallParameterSpec(true, ScopeValue.InputOnly, "RecordSet", "RecordSet", null ),
-            new BusinessObjectManager.BaanDllCallParameterSpec(true, ScopeValue.InputOnly, "RecordSetLine", "RecordSetLine", null ),
-            new BusinessObjectManager.BaanDllCallParameterSpec(true, ScopeValue.OutputOnly, "BaanErrorDoc", "BaanErrorDoc", null )
+            new BusinessObjectManager.BaanDllCallParameterSpec(true, ScopeValue.INOUT, "RecordSet", "RecordSet", null ),
+            new BusinessObjectManager.BaanDllCallParameterSpec(true, ScopeValue.INOUT, "RecordSetLine", "RecordSetLine", null ),
+            new BusinessObjectManager.BaanDllCallParameterSpec(true, ScopeValue.OUT, "BaanErrorDoc", "BaanErrorDoc", null )
         };
         s_bdc_Create.setParameters(bdc_parameters);
 

@@ -115,11 +115,11 @@ public class SalesOrdersManager : OpenWorld.Adapter.Boi.BusinessObjectManager
         // The order of these specs must match parmObjects in Create: RecordSet at index 0,
         // RecordSetLine at index 1. BaanErrorDoc is Out only, so callers never supply it.
         BusinessObjectManager.BaanDllCallParameterSpec[] bdps = new BusinessObjectManager.BaanDllCallParameterSpec[] {
-            new BusinessObjectManager.BaanDllCallParameterSpec(true, ScopeValue.Inout,
+            new BusinessObjectManager.BaanDllCallParameterSpec(true, ScopeValue.INOUT,
                 "RecordSet", "RecordSet", (string)null),
-            new BusinessObjectManager.BaanDllCallParameterSpec(true, ScopeValue.Inout,
+            new BusinessObjectManager.BaanDllCallParameterSpec(true, ScopeValue.INOUT,
                 "RecordSetLine", "RecordSetLine", (string)null),
-            new BusinessObjectManager.BaanDllCallParameterSpec(true, ScopeValue.Out,
+            new BusinessObjectManager.BaanDllCallParameterSpec(true, ScopeValue.OUT,
                 "BaanErrorDoc", "BaanErrorDoc", (string)null)
         };
         s_bdc_Create.setParameters(bdps);
@@ -128,9 +128,9 @@ public class SalesOrdersManager : OpenWorld.Adapter.Boi.BusinessObjectManager
         // ChangeLine passes a single object, so this list holds RecordSetLine alone ahead of the
         // Out error document.
         bdps = new BusinessObjectManager.BaanDllCallParameterSpec[] {
-            new BusinessObjectManager.BaanDllCallParameterSpec(true, ScopeValue.Inout,
+            new BusinessObjectManager.BaanDllCallParameterSpec(true, ScopeValue.INOUT,
                 "RecordSetLine", "RecordSetLine", (string)null),
-            new BusinessObjectManager.BaanDllCallParameterSpec(true, ScopeValue.Out,
+            new BusinessObjectManager.BaanDllCallParameterSpec(true, ScopeValue.OUT,
                 "BaanErrorDoc", "BaanErrorDoc", (string)null)
         };
         s_bdc_ChangeLine.setParameters(bdps);
