@@ -208,6 +208,13 @@ namespace OpenWorld.Adapter.Boi
         return;
       foreach (ErpOutput output in row.Outputs)
       {
+        // The elements of an array field also go to the tags "field.N".
+        for (int e = 0; output.Values.Length > 1 && e < output.Values.Length; e++)
+        {
+          BusinessObject.TagInfo elementTag = info.Find(output.Name + "." + (e + 1));
+          if (elementTag != null && elementTag.TypeIndex < 0 && elementTag.Vector < 0)
+            bo.setRawMember(elementTag.Slot, cleared(output.Values[e]));
+        }
         BusinessObject.TagInfo tag = output.Name == null ? null : info.Find(output.Name);
         if (tag == null || tag.Vector >= 0)
           continue;

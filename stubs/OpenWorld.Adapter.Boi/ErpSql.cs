@@ -378,7 +378,7 @@ namespace ErpStandIn
               add(alias + "." + field + "_{0}", new Output { Name = field, Table = table.Name, Column = field, Count = count });
           }
           else
-            add(alias + "." + column, new Output { Name = column, Table = table.Name, Column = column });
+            add(alias + ".\"" + column + "\"", new Output { Name = column, Table = table.Name, Column = column });
         }
       }
 
