@@ -2,8 +2,8 @@ extern alias P054;
 using System.Linq;
 using Xunit;
 
-/// <summary>The look-up jobs L037 to L073: each manager's List and Show methods.</summary>
-public class Lookup037To073Tests : ErpTest
+/// <summary>The look-up jobs L037 to L054: each manager's List and Show methods.</summary>
+public class Lookup037To054Tests : ErpTest
 {
   [Fact]
   public void L054_planned_production_orders_in_ranges_and_one_by_number()

@@ -2,8 +2,8 @@ extern alias P006;
 using System.Linq;
 using Xunit;
 
-/// <summary>The look-up jobs L001 to L036: each manager's List and Show methods.</summary>
-public class Lookup001To036Tests : ErpTest
+/// <summary>The look-up jobs L001 to L018: each manager's List and Show methods.</summary>
+public class Lookup001To018Tests : ErpTest
 {
   [Fact]
   public void L006_machines_in_range_and_one_by_code()
