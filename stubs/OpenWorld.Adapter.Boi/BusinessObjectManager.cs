@@ -208,8 +208,9 @@ namespace OpenWorld.Adapter.Boi
         return;
       foreach (ErpOutput output in row.Outputs)
       {
-        // The elements of an array field also go to the tags "field.N".
-        for (int e = 0; output.Values.Length > 1 && e < output.Values.Length; e++)
+        // The elements of an array field also go to the tags "field.N" (also when the stand-in
+        // knows only its first element, as tdpur000.capo of tag "capo.1").
+        for (int e = 0; e < output.Values.Length; e++)
         {
           BusinessObject.TagInfo elementTag = info.Find(output.Name + "." + (e + 1));
           if (elementTag != null && elementTag.TypeIndex < 0 && elementTag.Vector < 0)
