@@ -166,6 +166,9 @@ public class Lookup001To018Tests : ErpTest
     Assert.Equal("W2", machines[1].getWorkCenter());
     Assert.Equal("Press", manager.Show("M3").getDescription());
     Assert.Null(manager.Show("M9"));
+    manager.addListForScheduler("M1", "M2");
+    manager.addShow("M3");
+    Assert.Equal(new[] { "M1", "M2", "M3" }, queued(manager).Select(bo => new P006::Machines(bo).getMachine()));
   }
 
   [Fact]
