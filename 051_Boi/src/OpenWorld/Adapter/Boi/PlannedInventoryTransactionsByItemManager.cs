@@ -43,7 +43,7 @@ namespace OpenWorld.Adapter.Boi {
             // These type names are resolved once, when the class is first used. Index order is
             // independent of the query specs below.
             Type[] types = new Type[2];
-            types[0] = Type.GetType("SalesOrderLineHistory");
+            types[0] = typeof(SalesOrderLineHistory);
             types[1] = Type.GetType("PlannedInventoryTransactionsByItem");
             PlannedInventoryTransactionsByItemManager.s_businessObjectTypes = types;
             BaanSqlQueryLayoutSpec layoutDef = null;
@@ -197,7 +197,7 @@ namespace OpenWorld.Adapter.Boi {
             // is the latest history entry, or nothing when the line has no history. Its parameters
             // are typed from tdinv150.orno and pono so that they line up with planned transaction
             // keys.
-            PlannedInventoryTransactionsByItemManager.s_bsq_ListSalesOrderLineHistory = new BaanSqlQuerySpec("SELECT   tdsls051.orno, tdsls051.pono, tdsls051.trdt, tdsls051.trtm, tdsls051.sern, \r\n                      tdsls051.ckor, tdsls051.ctcd, tdsls051.crcd \r\n             FROM     tdsls051\r\n             WHERE    tdsls051._index1 = {:Order, :Position}\r\n            ORDER BY tdsls051._index1 DESC AS SET WITH 1 ROWS", "ListSalesOrderLineHistory", layoutDef, Type.GetType("SalesOrderLineHistory"));
+            PlannedInventoryTransactionsByItemManager.s_bsq_ListSalesOrderLineHistory = new BaanSqlQuerySpec("SELECT   tdsls051.orno, tdsls051.pono, tdsls051.trdt, tdsls051.trtm, tdsls051.sern, \r\n                      tdsls051.ckor, tdsls051.ctcd, tdsls051.crcd \r\n             FROM     tdsls051\r\n             WHERE    tdsls051._index1 = {:Order, :Position}\r\n            ORDER BY tdsls051._index1 DESC AS SET WITH 1 ROWS", "ListSalesOrderLineHistory", layoutDef, typeof(SalesOrderLineHistory));
             parameterDefs = new BaanSqlQueryParameterSpec[2];
             parameterDefs[0] = new BaanSqlQueryParameterSpec("order", "i4", "tdinv150.orno");
             parameterDefs[1] = new BaanSqlQueryParameterSpec("position", "i2", "tdinv150.pono");
