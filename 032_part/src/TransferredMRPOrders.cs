@@ -36,11 +36,7 @@ public class TransferredMRPOrders : BusinessObject
   private static String TAG_Warehouse = "cwar";
   private static String TAG_WarehouseType = "typw";
   private static String TAG_NettableWarehouse = "nwrh";
-  /// <summary>
-  /// Reads are looked up by the tag "oqan", while ListForPlanner selects the column timrp050.quan,
-  /// so Quantity may not be present on rows from that query.
-  /// </summary>
-  private static String TAG_Quantity = "oqan";
+  private static String TAG_Quantity = "quan";
 
   // Static (int) declarations
 
