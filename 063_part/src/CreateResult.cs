@@ -139,7 +139,7 @@ public class CreateResult: BusinessObject
 			_TAG_NAME = "tdboidll200003.create";
 			_TYPE_NAME = System.Type.GetType("CreateResult").AssemblyQualifiedName;
 
-			TAG_CreateRetval = "CreateRetval";
+			TAG_CreateRetval = "tdboidll200003.create";
 			TAG_RecordSet = "RecordSet";
 			TAG_RecordSetLine = "RecordSetLine";
 			TAG_BaanErrorDoc = "BaanErrorDoc";

@@ -107,7 +107,7 @@ static CreateResult()
         // class name.
         _TAG_NAME = "tdboidll200002.create";
         _TYPE_NAME = Type.GetType("CreateResult").AssemblyQualifiedName;
-        TAG_CreateRetval = "CreateRetval";
+        TAG_CreateRetval = "tdboidll200002.create";
         TAG_RecordSet = "RecordSet";
         TAG_RecordSetLine = "RecordSetLine";
         TAG_BaanErrorDoc = "BaanErrorDoc";
