@@ -140,7 +140,7 @@ public class ProjectsManager : BusinessObjectManager {
     s_bsq_Show.setParameters(bsql_parameters);
     s_bdc_UpdateProjectTables =
 	new BusinessObjectManager.BaanDllCallSpec("otiboidll200008", 
-        "tiboidll200008.updateprojecttables", null, "elements", Type.GetType("UpdateResult"));
+        "tiboidll200008.updateprojecttables", "ui1", null, Type.GetType("UpdateResult"));
     BusinessObjectManager.BaanDllCallParameterSpec[] dllcall_parameters =
       new BusinessObjectManager.BaanDllCallParameterSpec[2];
     // Both range bounds are declared as strings with length six.
