@@ -24,13 +24,13 @@ public class GenericRouting : BusinessObject
 
 	private static readonly string TAG_Item = "item";
 	private static readonly string TAG_Operation = "opno";
-	private static readonly string TAG_SequenceNumber = "seqn";
+	private static readonly string TAG_SequenceNumber = "sern";
 	private static readonly string TAG_WorkCenter = "cwoc";
 	private static readonly string TAG_SetupTime = "sutm";
 	private static readonly string TAG_RunTime = "rutm";
 	private static readonly string TAG_EffectiveDate = "indt";
 	private static readonly string TAG_ExpiryDate = "exdt";
-	private static readonly string TAG_TaskDescription = "tanodsca";
+	private static readonly string TAG_TaskDescription = "dsca";
 	private static readonly string TAG_PlanningProductionTime = "pptm";
 	private static readonly string TAG_PlanningPercentage = "pper";
 	private static readonly string TAG_OperationOverlap = "olap";
