@@ -29,6 +29,14 @@ public class PurchaseOrdersManager : BusinessObjectManager
 	static
 	BaanSqlQuerySpec s_bsq_ListPOLines;
 
+	private
+	static
+	BaanSqlQuerySpec s_bsq_ShowPOLines;
+
+	private
+	static
+	BaanSqlQuerySpec s_bsq_ShowPOLinesForCustomizedItems;
+
 
 	public PurchaseOrdersManager() 
 	{ }
@@ -247,6 +255,33 @@ public class PurchaseOrdersManager : BusinessObjectManager
 						null)};
 		s_bsq_ListPOLines.setParameters(bsqpDefArray_1);
 
+		// Show's lines: the same two line queries bound to the order alone, since Show's call has
+		// no item or project ranges.
+		s_bsq_ShowPOLines = new BaanSqlQuerySpec(
+			"select tdinv150.*,tiitm001.cuni:cuni,tiitm001.sftm:sftm  " +
+			"from tdinv150,tiitm001  " +
+			"where  tdinv150._index1 = {tckoor.act.pur,:PurchaseOrder} and tdinv150.item refers to tiitm001 UNREF CLEAR",
+			"ShowPOLines",
+			bsqlayDef_1,
+			(Type)null);
+		s_bsq_ShowPOLines.setParameters(new BaanSqlQueryParameterSpec[] {
+				new BaanSqlQueryParameterSpec(
+						"PurchaseOrder",
+						"i4",
+						"tdpur040.orno")});
+		s_bsq_ShowPOLinesForCustomizedItems = new BaanSqlQuerySpec(
+			"select tipcs500.orno:orno, tipcs500.pono, tipcs500.date, tipcs500.item, tipcs500.qana,tipcs500.cprj,tipcs021.cuni:cuni  " +
+			"from tipcs500,tipcs021  " +
+			"where  tipcs500._index3 = {tckoor.act.pur,:PurchaseOrder} and {tipcs500.cprj,tipcs500.item} refers to tipcs021 UNREF CLEAR",
+			"ShowPOLinesForCustomizedItems",
+			bsqlayDef_1,
+			(Type)null);
+		s_bsq_ShowPOLinesForCustomizedItems.setParameters(new BaanSqlQueryParameterSpec[] {
+				new BaanSqlQueryParameterSpec(
+						"PurchaseOrder",
+						"i4",
+						"tdpur040.orno")});
+
 		// Attach both line queries as children of List. s_bsq_ListPOLines and
 		// s_bsq_ListPOLinesForCustomizedItems must already be built, so this step has to stay
 		// after them.
@@ -257,13 +292,13 @@ public class PurchaseOrdersManager : BusinessObjectManager
 		bsqlayDefsubArray_0[1] = new BaanSqlQuerySubLayoutSpec(bsqlayDef_1, true, s_bsq_ListPOLinesForCustomizedItems, true, true);
 		s_bsq_List.layoutDef.setSubLayouts(bsqlayDefsubArray_0);
 
-		// The Show tree gets the same two child queries, each in its own sub-layout objects built
-		// separately from those used by List.
+		// The Show tree gets its own two child queries, bound to the order alone, each in its own
+		// sub-layout objects built separately from those used by List.
 		bsqlayDefsubArray_1 = new BaanSqlQuerySubLayoutSpec[2];
 		bsqlayDef_1 = new BaanSqlQueryLayoutSpec("tdinv150", false);
-		bsqlayDefsubArray_1[0] = new BaanSqlQuerySubLayoutSpec(bsqlayDef_1, true, s_bsq_ListPOLines, true, true);
+		bsqlayDefsubArray_1[0] = new BaanSqlQuerySubLayoutSpec(bsqlayDef_1, true, s_bsq_ShowPOLines, true, true);
 		bsqlayDef_1 = new BaanSqlQueryLayoutSpec("tipcs500", false);
-		bsqlayDefsubArray_1[1] = new BaanSqlQuerySubLayoutSpec(bsqlayDef_1, true, s_bsq_ListPOLinesForCustomizedItems, true, true);
+		bsqlayDefsubArray_1[1] = new BaanSqlQuerySubLayoutSpec(bsqlayDef_1, true, s_bsq_ShowPOLinesForCustomizedItems, true, true);
 		s_bsq_Show.layoutDef.setSubLayouts(bsqlayDefsubArray_1);
 	}
 }
