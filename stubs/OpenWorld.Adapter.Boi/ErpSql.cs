@@ -20,6 +20,8 @@ namespace ErpStandIn
       /// <summary>Array fields: a field f of N elements is stored as the columns f_1..f_N.</summary>
       public readonly Dictionary<string, int> Arrays = new Dictionary<string, int>(StringComparer.OrdinalIgnoreCase);
       public readonly Dictionary<int, List<string>> Indexes = new Dictionary<int, List<string>>();
+      /// <summary>The text and date columns, whose empty value is '' (that of the others is 0).</summary>
+      public readonly HashSet<string> Texts = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
 
       public string Column(string name)
       {
@@ -74,6 +76,7 @@ namespace ErpStandIn
       {
         Table table = new Table { Name = name };
         table.Columns.AddRange(strings(connection, "SELECT name FROM pragma_table_info('" + name + "') ORDER BY cid"));
+        table.Texts.UnionWith(strings(connection, "SELECT name FROM pragma_table_info('" + name + "') WHERE type IN ('TEXT', 'DATE')"));
         foreach (string column in table.Columns)
         {
           int underscore = column.LastIndexOf('_');
@@ -262,6 +265,7 @@ namespace ErpStandIn
       private readonly Dictionary<string, string> m_aliases = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
       private readonly List<string> m_from = new List<string>();
       private readonly List<string> m_joins = new List<string>();
+      private readonly HashSet<string> m_cleared = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
 
       public Level(ErpSql sql, Level outer, HashSet<string> parameters)
       {
@@ -303,6 +307,12 @@ namespace ErpStandIn
           m_aliases[alias] = m_sql.TableOf(table).Name;
           m_from.Add(alias == table ? table : table + " " + alias);
         }
+
+        // A table that a REFERS TO ... UNREF CLEAR joins reads as empty columns where no record matches,
+        // also in the conditions before and after that REFERS TO.
+        for (int i = where + 1; where >= 0 && i + 4 < end(where); i++)
+          if (isWord(nodes[i], "refers") && isWord(nodes[i + 3], "unref") && isWord(nodes[i + 4], "clear"))
+            m_cleared.Add(nodes[i + 2].Text.Split('.')[0]);
 
         StringBuilder tail = new StringBuilder();
         if (where >= 0)
@@ -472,10 +482,24 @@ namespace ErpStandIn
         if (parts[1].StartsWith("_index", StringComparison.OrdinalIgnoreCase))
           return "(" + string.Join(", ", table.Index(indexNumber(parts[1]), arity(nodes, i, to)).Select(c => parts[0] + "." + c)) + ")";
         if (parts.Length == 3)
-          return parts[0] + "." + table.Column(parts[1] + "_" + parts[2]);
+          return empty(parts[0], table, table.Column(parts[1] + "_" + parts[2]));
         if (table.Arrays.ContainsKey(parts[1]))
-          return parts[0] + "." + table.Column(parts[1] + "_1");
-        return parts[0] + "." + table.Column(parts[1]);
+          return empty(parts[0], table, table.Column(parts[1] + "_1"));
+        return empty(parts[0], table, table.Column(parts[1]));
+      }
+
+      /// <summary>A column; that of a table joined by UNREF CLEAR gives its empty value where no record
+      /// matched.</summary>
+      private string empty(string alias, Table table, string column)
+      {
+        for (Level level = this; level != null; level = level.m_outer)
+        {
+          if (level.m_cleared.Contains(alias))
+            return "coalesce(" + alias + "." + column + ", " + (table.Texts.Contains(column) ? "''" : "0") + ")";
+          if (level.m_aliases.ContainsKey(alias))
+            break;
+        }
+        return alias + "." + column;
       }
 
       /// <summary>How many keys of an index a comparison uses: the values of the compound it is
