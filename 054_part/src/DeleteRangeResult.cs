@@ -120,9 +120,9 @@ public class DeleteRangeResult : BusinessObject
 	{
 		_TAG_NAME = "tiboidll200012.DeleteObjRange";
 		_TYPE_NAME = Type.GetType("DeleteRangeResult").AssemblyQualifiedName;
-		// The return-value tag uses a different prefix from this class's own tag name, so the two
-		// cannot be unified without changing the wire format.
-		TAG_DeleteRangeRetval = "tiboidll0007.DeleteObjRange";
+		// The return value comes back under the function name, the same string as this class's own
+		// tag name.
+		TAG_DeleteRangeRetval = "tiboidll200012.DeleteObjRange";
 		TAG_DeleteRangeParametersWrapper = "DeleteRangeParametersWrapper";
 		TAG_RecordSet = "RecordSetPlannedMRPProductionOrder";
 		TAG_BaanErrorDoc = "BaanErrorDoc";
