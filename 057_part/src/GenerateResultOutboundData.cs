@@ -40,7 +40,7 @@ public class GenerateResultOutboundData : BusinessObject
 		_TAG_NAME = "tdboidll0006.generateoutbounddata";
 		_TYPE_NAME = typeof(GenerateResultOutboundData).AssemblyQualifiedName;
 
-		TAG_GenerateRetval = "GenerateRetval";
+		TAG_GenerateRetval = "tdboidll0006.generateoutbounddata";
 		TAG_RecordSetGenerateOutbound = "RecordSetGenerateOutbound";
 		TAG_RecordSetProcessSuccessOutboundData = "RecordSetProcessSuccessOutboundData";
 		TAG_BaanErrorDoc = "BaanErrorDoc";
