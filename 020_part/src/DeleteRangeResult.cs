@@ -5,8 +5,8 @@ using System.Runtime.InteropServices;
 using OpenWorld.Adapter.Boi;
 
 /// <summary>
-/// Result of tiboidll200014.DeleteObjRange: the return value, the echoed DeleteRangeParametersWrapper, the record set and the
-/// error document, held at member slots 0 to 3.
+/// Result of tiboidll200014.DeleteObjRange: the return value, the DeleteRangeParametersWrapper, the
+/// record set and the error document, at slots 0 to 3.
 /// </summary>
 [ClassInterface(ClassInterfaceType.AutoDual)]
 public class DeleteRangeResult : BusinessObject

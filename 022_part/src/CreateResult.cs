@@ -5,8 +5,8 @@ using System.Runtime.InteropServices;
 using OpenWorld.Adapter.Boi;
 
 /// <summary>
-/// Result of trboidll200001.create: the return value, the record set and the error document, held at member slots
-/// 0, 1 and 2.
+/// Result of trboidll200001.create: the return value, the record set and the error document, at
+/// slots 0, 1 and 2.
 /// </summary>
 [ClassInterface(ClassInterfaceType.AutoDual)]
 public class CreateResult : BusinessObject

@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 using OpenWorld.Adapter.Boi;
 
 /// <summary>
-/// Result of tiboidll0013.create: the return value, the record set and the error document, held at member slots
+/// Result of tiboidll0013.create: the return value, the record set and the error document, at slots
 /// 0, 1 and 2.
 /// </summary>
 [ClassInterface(ClassInterfaceType.AutoDual)]
