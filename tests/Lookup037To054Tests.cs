@@ -11,6 +11,8 @@ extern alias P047;
 extern alias P048;
 extern alias P049;
 extern alias P050;
+extern alias P052;
+extern alias P053;
 extern alias P054;
 using System.Collections.Generic;
 using System.Linq;
@@ -451,6 +453,66 @@ public class Lookup037To054Tests : ErpTest
   }
 
   [Fact]
+  public void L052_planned_interplant_orders_in_ranges_and_one_by_number()
+  {
+    Erp.Insert("timps510", new { orno = 10, item = "A", osta = 1, oqan = 5.0, cwar = "W1" });
+    Erp.Insert("timps510", new { orno = 11, item = "B", osta = 2, oqan = 7.5, cwar = "W2", cont = "K1", toio = 2, cpla = 3, podt = "2026-05-01",
+      pddt = "2026-05-08", iprf = 40, iprl = 6, ncmp = 100, trdt = "2026-04-30" });
+    Erp.Insert("timps510", new { orno = 12, item = "C", osta = 1, oqan = 1.0, cwar = "W1" });
+    Erp.Insert("timps510", new { orno = 13, item = "B", osta = 5, oqan = 1.0, cwar = "W1" });
+    P052::PlannedMPSInterplantOrdersManager manager = new P052::PlannedMPSInterplantOrdersManager();
+
+    var orders = All<P052::PlannedMPSInterplantOrders>(manager.ListForPlanner(10, 13, "A", "B", 1, 2));
+
+    Assert.Equal(new[] { 10, 11 }, orders.Select(o => o.getOrderNumber()));
+    P052::PlannedMPSInterplantOrders shown = manager.Show(11);
+    Assert.Equal("B", shown.getMPSItem());
+    Assert.Equal("K1", shown.getContainer());
+    Assert.Equal(2, shown.getInterplantOrderType());
+    Assert.Equal(7.5, shown.getOrderQuantity());
+    Assert.Equal(3, shown.getPlanningMethod());
+    Assert.Equal("2026-05-08", shown.getPlannedDeliveryDate());
+    Assert.Equal("W2", shown.getWarehouse());
+    Assert.Equal(40, shown.getInterplantReference());
+    Assert.Equal((short)6, shown.getInterplantRelation());
+    Assert.Equal((short)100, shown.getFinanceCompany());
+    Assert.Equal(2, shown.getOrderStatus());
+    Assert.Equal("2026-04-30", shown.getTransactionDate());
+    manager.addListForPlanner(10, 13, "A", "B", 1, 2);
+    manager.addShow(12);
+    Assert.Equal(new[] { 10, 11, 12 }, batch(manager).Select(bo => new P052::PlannedMPSInterplantOrders(bo).getOrderNumber()));
+  }
+
+  [Fact]
+  public void L053_planned_MPS_production_orders_in_ranges_and_one_by_number()
+  {
+    Erp.Insert("timps520", new { orno = 10, item = "A", osta = 1, oqan = 5.0, cwar = "W1" });
+    Erp.Insert("timps520", new { orno = 11, item = "B", osta = 2, oqan = 7.5, cwar = "W2", opro = "R1", cpla = 3, psdt = "2026-05-01",
+      pfdt = "2026-05-08", cplb = 6, trdt = "2026-04-30" });
+    Erp.Insert("timps520", new { orno = 12, item = "C", osta = 1, oqan = 1.0, cwar = "W1" });
+    Erp.Insert("timps520", new { orno = 13, item = "B", osta = 5, oqan = 1.0, cwar = "W1" });
+    P053::PlannedMPSProductionOrdersManager manager = new P053::PlannedMPSProductionOrdersManager();
+
+    var orders = All<P053::PlannedMPSProductionOrders>(manager.ListForPlanner(10, 13, "A", "B", 1, 2));
+
+    Assert.Equal(new[] { 10, 11 }, orders.Select(o => o.getOrderNumber()));
+    P053::PlannedMPSProductionOrders shown = manager.Show(11);
+    Assert.Equal("B", shown.getMPSItem());
+    Assert.Equal(7.5, shown.getOrderQuantity());
+    Assert.Equal("R1", shown.getRouting());
+    Assert.Equal(3, shown.getPlanningMethod());
+    Assert.Equal("2026-05-01", shown.getPlannedStartDate());
+    Assert.Equal("2026-05-08", shown.getPlannedFinishDate());
+    Assert.Equal("W2", shown.getWarehouse());
+    Assert.Equal(6, shown.getPlanner());
+    Assert.Equal(2, shown.getOrderStatus());
+    Assert.Equal("2026-04-30", shown.getTransactionDate());
+    manager.addListForPlanner(10, 13, "A", "B", 1, 2);
+    manager.addShow(12);
+    Assert.Equal(new[] { 10, 11, 12 }, batch(manager).Select(bo => new P053::PlannedMPSProductionOrders(bo).getOrderNumber()));
+  }
+
+  [Fact]
   public void L054_planned_production_orders_in_ranges_and_one_by_number()
   {
     Erp.Insert("timrp020", new { orno = 10, item = "A", osta = 1, oqan = 5.0, cwar = "W1" });
@@ -466,5 +528,8 @@ public class Lookup037To054Tests : ErpTest
     Assert.Equal("B", shown.getItem());
     Assert.Equal(7.5, shown.getOrderQuantity());
     Assert.Equal("W1", shown.getWarehouse());
+    manager.addListForPlanner(10, 13, "A", "B", 1, 2);
+    manager.addShow(12);
+    Assert.Equal(new[] { 10, 11, 12 }, batch(manager).Select(bo => new P054::PlannedMRPProductionOrders(bo).getOrderNumber()));
   }
 }
