@@ -1,3 +1,6 @@
+extern alias P055;
+extern alias P056;
+extern alias P057;
 extern alias P058;
 extern alias P059;
 extern alias P060;
@@ -36,6 +39,143 @@ public class Lookup055To073Tests : ErpTest
   private void warehouse(string cwar, int nettable, int type)
   {
     Erp.Insert("tcmcs003", new { cwar, nwrh = nettable, typw = type });
+  }
+
+  [Fact]
+  public void L055_planned_PRP_production_orders_in_ranges_and_one_by_key()
+  {
+    Erp.Insert("tipcs510", new { cprj = "P1", item = "A", orno = 1, osta = 1, oqan = 5.0 });
+    Erp.Insert("tipcs510", new { cprj = "P1", item = "B", orno = 2, osta = 2, oqan = 7.5, cpla = 3, psdt = "2026-05-01", pfdt = "2026-05-08",
+      mdul = "M1", cplb = 6, trdt = "2026-04-30", txta = 1 });
+    Erp.Insert("tipcs510", new { cprj = "P2", item = "A", orno = 3, osta = 5, oqan = 1.0 });
+    Erp.Insert("tipcs510", new { cprj = "P3", item = "A", orno = 4, osta = 1, oqan = 1.0 });
+    P055::PlannedPRPProductionOrdersManager manager = new P055::PlannedPRPProductionOrdersManager();
+
+    var orders = All<P055::PlannedPRPProductionOrders>(manager.ListForPlanner("P1", "P2", "", "ZZ", 0, 99, 1, 2));
+
+    Assert.Equal(new[] { 1, 2 }, orders.Select(o => o.getOrderNumber()));
+    P055::PlannedPRPProductionOrders shown = manager.Show("P1", 2);
+    Assert.Equal("P1", shown.getProject());
+    Assert.Equal("B", shown.getCustomizedItem());
+    Assert.Equal(7.5, shown.getOrderQuantity());
+    Assert.Equal(3, shown.getPlanningMethod());
+    Assert.Equal("2026-05-01", shown.getPlannedStartDate());
+    Assert.Equal("2026-05-08", shown.getPlannedFinishDate());
+    Assert.Equal("M1", shown.getModule());
+    Assert.Equal(6, shown.getPlanner());
+    Assert.Equal(2, shown.getOrderStatus());
+    Assert.Equal("2026-04-30", shown.getTransactionDate());
+    Assert.Equal(1, shown.getProductionOrderText());
+    manager.addListForPlanner("P1", "P2", "", "ZZ", 0, 99, 1, 2);
+    manager.addShow("P3", 4);
+    Assert.Equal(new[] { 1, 2, 4 }, queued(manager).Select(bo => new P055::PlannedPRPProductionOrders(bo).getOrderNumber()));
+  }
+
+  [Fact]
+  public void L056_planned_PRP_purchase_orders_in_ranges_and_one_by_key()
+  {
+    Erp.Insert("tipcs520", new { cprj = "P1", item = "A", orno = 1, osta = 1, oqan = 5.0 });
+    Erp.Insert("tipcs520", new { cprj = "P1", item = "B", orno = 2, osta = 2, oqan = 7.5, suno = "S1", buyr = 8, ccur = "EUR", cono = 3, posi = 4,
+      pric = 2.5, amnt = 18.75, cuqp = "pcs", cvqp = 1.5, plev = 2, subc = 1, podt = "2026-05-01", pddt = "2026-05-08", txta = 7 });
+    Erp.Insert("tipcs520", new { cprj = "P2", item = "A", orno = 3, osta = 5, oqan = 1.0 });
+    Erp.Insert("tipcs520", new { cprj = "P3", item = "A", orno = 4, osta = 1, oqan = 1.0 });
+    P056::PlannedPRPPurchaseOrdersManager manager = new P056::PlannedPRPPurchaseOrdersManager();
+
+    var orders = All<P056::PlannedPRPPurchaseOrders>(manager.ListForPlanner("P1", "P2", "", "ZZ", 0, 99, 1, 2));
+
+    Assert.Equal(new[] { 1, 2 }, orders.Select(o => o.getOrderNumber()));
+    P056::PlannedPRPPurchaseOrders shown = manager.Show("P1", 2);
+    Assert.Equal("B", shown.getCustomizedItem());
+    Assert.Equal("S1", shown.getSupplier());
+    Assert.Equal(8, shown.getBuyer());
+    Assert.Equal("EUR", shown.getPurchaseCurrency());
+    Assert.Equal(3, shown.getPurchaseContract());
+    Assert.Equal((short)4, shown.getPosition());
+    Assert.Equal(2.5, shown.getPurchasePrice());
+    Assert.Equal(18.75, shown.getAmount());
+    Assert.Equal(1.5, shown.getConversionFactorPurchaseUnit());
+    Assert.Equal(2, shown.getPriceLevel());
+    Assert.Equal(1, shown.getSubcontracting());
+    Assert.Equal("2026-05-08", shown.getPlannedDeliveryDate());
+    Assert.Equal(7, shown.getPurchaseOrderText());
+    manager.addListForPlanner("P1", "P2", "", "ZZ", 0, 99, 1, 2);
+    manager.addShow("P3", 4);
+    Assert.Equal(new[] { 1, 2, 4 }, queued(manager).Select(bo => new P056::PlannedPRPPurchaseOrders(bo).getOrderNumber()));
+  }
+
+  /// <summary>Planned warehouse orders of project P1: 1-3 project to warehouse (3 of a project item), 4-6
+  /// warehouse to project (6 without its planned transaction), 7-9 project to project (9 without the
+  /// target's customized item). tckood: pp 1, pw 2, wp 3; tckoor.pcs.wrh 5; tckotr.receipt 1.</summary>
+  private void warehouseOrders()
+  {
+    item("S1", 1, "D1");
+    item("S2", 2, "D2");
+    item("S3", 1, projectItem: 1);
+    warehouse("W1", 1, 2);
+    warehouse("W2", 2, 3);
+    foreach (var c in new[] { new { cprj = "P1", item = "C1", cwar = "CW1" }, new { cprj = "P1", item = "C2", cwar = "CW2" },
+      new { cprj = "P2", item = "T1", cwar = "TW1" }, new { cprj = "P2", item = "T2", cwar = "TW2" } })
+      Erp.Insert("tipcs021", c);
+    foreach (var o in new[] {
+      new { orno = 1, kood = 2, sitm = "S1", citm = "C1", swar = "W1", itmt = "", osta = 2 },
+      new { orno = 2, kood = 2, sitm = "S2", citm = "C2", swar = "W2", itmt = "", osta = 1 },
+      new { orno = 3, kood = 2, sitm = "S3", citm = "C1", swar = "W1", itmt = "", osta = 2 },
+      new { orno = 4, kood = 3, sitm = "S1", citm = "C1", swar = "W1", itmt = "", osta = 2 },
+      new { orno = 5, kood = 3, sitm = "S2", citm = "C2", swar = "W2", itmt = "", osta = 2 },
+      new { orno = 6, kood = 3, sitm = "S1", citm = "C1", swar = "W1", itmt = "", osta = 2 },
+      new { orno = 7, kood = 1, sitm = "", citm = "C1", swar = "", itmt = "T1", osta = 2 },
+      new { orno = 8, kood = 1, sitm = "", citm = "C2", swar = "", itmt = "T2", osta = 1 },
+      new { orno = 9, kood = 1, sitm = "", citm = "C1", swar = "", itmt = "T9", osta = 2 } })
+      Erp.Insert("tipcs530", new { cprj = "P1", o.orno, o.kood, o.sitm, o.citm, o.swar, prjt = o.kood == 1 ? "P2" : "", o.itmt, o.osta,
+        oqan = o.orno * 1.5, pddt = "2026-06-0" + o.orno, trdt = "2026-05-01" });
+    foreach (int orno in new[] { 1, 2, 3 })
+      Erp.Insert("tdinv150", new { koor = 5, orno, kotr = 1, pono = 0, ponb = 0 });
+    foreach (int orno in new[] { 4, 5, 7, 8, 9 })
+      Erp.Insert("tipcs500", new { cprj = orno < 7 ? "P1" : "P2", koor = 5, orno, kotr = 1, pono = 0, sern = 0 });
+  }
+
+  [Fact]
+  public void L057_planned_PRP_warehouse_orders_of_each_kind_in_ranges_and_one_by_key()
+  {
+    warehouseOrders();
+    P057::PlannedPRPWarehouseOrdersManager manager = new P057::PlannedPRPWarehouseOrdersManager();
+
+    var orders = All<P057::PlannedPRPWarehouseOrders>(manager.ListForPlanner("P1", "P1", "C2", "C2", 0, 99, 1, 1));
+    var toWarehouse = All<P057::PlannedPRPWarehouseOrders>(manager.ListProjectToWarehouseForPlanner("P1", "P1", 0, 99, 1, 2));
+    var toProject = All<P057::PlannedPRPWarehouseOrders>(manager.ListWarehouseToProjectForPlanner("P1", "P1", 0, 99, 1, 2));
+    var projectToProject = All<P057::PlannedPRPWarehouseOrders>(manager.ListProjectToProjectForPlanner("P1", "P1", 0, 99));
+
+    Assert.Equal(new[] { 2, 8 }, orders.Select(o => o.getOrderNumber()));
+    Assert.Equal(new[] { 1, 2 }, toWarehouse.Select(o => o.getOrderNumber()));
+    Assert.Equal(new[] { "S1", "S2" }, toWarehouse.Select(o => o.getStandardItem()));
+    Assert.Equal("C2", toWarehouse[1].getCustomizedItem());
+    Assert.Equal(2, toWarehouse[1].getTransactionType());
+    Assert.Equal(3.0, toWarehouse[1].getOrderQuantity());
+    Assert.Equal("2026-06-02", toWarehouse[1].getPlannedDeliveryDate());
+    Assert.Equal("W2", toWarehouse[1].getWarehouse());
+    Assert.Equal(2, toWarehouse[1].getNettableWarehouse());
+    Assert.Equal(3, toWarehouse[1].getWarehouseType());
+    Assert.Equal("D2", toWarehouse[1].getDefaultWarehouse());
+    Assert.Equal("CW2", toWarehouse[1].getWarehouseForCustomizedItem());
+    Assert.Equal(new[] { 4, 5 }, toProject.Select(o => o.getOrderNumber()));
+    Assert.Equal("D1", toProject[0].getDefaultWarehouse());
+    Assert.Equal(1, toProject[0].getNettableWarehouse());
+    Assert.Equal(new[] { 7, 8 }, projectToProject.Select(o => o.getOrderNumber()));
+    Assert.Equal(new[] { "T1", "T2" }, projectToProject.Select(o => o.getTargetItem()));
+    Assert.Equal("P2", projectToProject[1].getTargetProject());
+    Assert.Equal("CW2", projectToProject[1].getWarehouseForCustomizedItem());
+    Assert.Equal("TW2", projectToProject[1].getTargetWarehouse());
+    P057::PlannedPRPWarehouseOrders shown = manager.Show("P1", 9);
+    Assert.Equal("T9", shown.getTargetItem());
+    Assert.Equal(2, shown.getOrderStatus());
+    Assert.Equal("2026-05-01", shown.getTransactionDate());
+
+    manager.addListForPlanner("P1", "P1", "C2", "C2", 0, 99, 1, 1);
+    manager.addListProjectToWarehouseForPlanner("P1", "P1", 0, 99, 1, 2);
+    manager.addListWarehouseToProjectForPlanner("P1", "P1", 0, 99, 1, 2);
+    manager.addListProjectToProjectForPlanner("P1", "P1", 0, 99);
+    manager.addShow("P1", 9);
+    Assert.Equal(new[] { 2, 8, 1, 2, 4, 5, 7, 8, 9 }, queued(manager).Select(bo => new P057::PlannedPRPWarehouseOrders(bo).getOrderNumber()));
   }
 
   [Fact]
