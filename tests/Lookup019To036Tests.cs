@@ -1,14 +1,18 @@
 extern alias P019;
+extern alias P020;
 extern alias P021;
+extern alias P022;
 extern alias P023;
 extern alias P024;
 extern alias P025;
 extern alias P026;
 extern alias P027;
+extern alias P028;
 extern alias P029;
 extern alias P030;
 extern alias P031;
 extern alias P033;
+extern alias P034;
 extern alias P035;
 extern alias P036;
 using System;
@@ -48,6 +52,41 @@ public class Lookup019To036Tests : ErpTest
     Assert.Equal(new[] { 1, 2, 3 }, Queued(manager, bo => new P019::Employees(bo)).Select(e => e.getEmployee()));
   }
 
+  /// <summary>Planned purchase orders 1 and 2 that ListForPlanner(1, 9, "A", "B", 1, 2) returns, 3 of an
+  /// item and 4 of a status outside those ranges (timps530 and timrp021 have these columns).</summary>
+  private void purchaseOrders(string table)
+  {
+    Erp.Insert(table, new { orno = 1, item = "A", osta = 1, oqan = 5.0, cwar = "W1", suno = "S1", podt = "2024-03-01", pddt = "2024-03-08", cpla = 1, buyr = 7, cplb = 8, ncmp = 100, cntr = "C1", trdt = "2024-02-01" });
+    Erp.Insert(table, new { orno = 2, item = "B", osta = 2, oqan = 2.5, cwar = "W2", suno = "S2", podt = "2024-04-01", pddt = "2024-04-15", cpla = 2, buyr = 9, cplb = 6, ncmp = 200, cntr = "C2", trdt = "2024-02-02" });
+    Erp.Insert(table, new { orno = 3, item = "C", osta = 1 });
+    Erp.Insert(table, new { orno = 4, item = "A", osta = 3 });
+  }
+
+  [Fact]
+  public void L020_planned_MPS_purchase_orders_in_ranges_and_one_by_number()
+  {
+    purchaseOrders("timps530");
+    P020::PlannedMPSPurchaseOrdersManager manager = new P020::PlannedMPSPurchaseOrdersManager();
+
+    var orders = All<P020::PlannedMPSPurchaseOrders>(manager.ListForPlanner(1, 9, "A", "B", 1, 2));
+
+    Assert.Equal(new[] { 1, 2 }, orders.Select(o => o.getOrderNumber()));
+    P020::PlannedMPSPurchaseOrders shown = manager.Show(2);
+    Assert.Equal("B", shown.getMPSItem());
+    Assert.Equal("C2", shown.getContainer());
+    Assert.Equal(2.5, shown.getOrderQuantity());
+    Assert.Equal((byte)2, shown.getPlanningMethod());
+    Assert.Equal("2024-04-15", shown.getPlannedDeliveryDate());
+    Assert.Equal("S2", shown.getSupplier());
+    Assert.Equal((short)200, shown.getFinanceCompany());
+    Assert.Equal(6, shown.getPlanner());
+    Assert.Equal((byte)2, shown.getOrderStatus());
+    Assert.Null(manager.Show(9));
+    manager.addListForPlanner(1, 9, "A", "B", 1, 2);
+    manager.addShow(2);
+    Assert.Equal(new[] { 1, 2, 2 }, Queued(manager, bo => new P020::PlannedMPSPurchaseOrders(bo)).Select(o => o.getOrderNumber()));
+  }
+
   [Fact]
   public void L021_item_groups_in_range_and_one_by_code()
   {
@@ -64,6 +103,34 @@ public class Lookup019To036Tests : ErpTest
     manager.addListForPlanner("G1", "G2");
     manager.addShow("G3");
     Assert.Equal(new[] { "G1", "G2", "G3" }, Queued(manager, bo => new P021::ItemGroups(bo)).Select(g => g.getItemGroup()));
+  }
+
+  [Fact]
+  public void L022_planned_replenishment_orders_in_ranges_and_one_by_number()
+  {
+    Erp.Insert("trdrp020", new { orno = 1, item = "A", orsa = 1, oqua = 5.0, dwar = "W1", rwar = "R1", twar = "T1", podt = "2024-03-01", pddt = "2024-03-05", prdt = "2024-03-08", sorn = 70, spon = 1, cntr = "C1" });
+    Erp.Insert("trdrp020", new { orno = 2, item = "B", orsa = 2, oqua = 2.5, dwar = "W2", rwar = "R2", twar = "T2", podt = "2024-04-01", pddt = "2024-04-05", prdt = "2024-04-08", sorn = 71, spon = 3, cntr = "C2" });
+    Erp.Insert("trdrp020", new { orno = 3, item = "C", orsa = 1 });
+    Erp.Insert("trdrp020", new { orno = 4, item = "A", orsa = 3 });
+    P022::PlannedReplenishmentOrdersManager manager = new P022::PlannedReplenishmentOrdersManager();
+
+    var orders = All<P022::PlannedReplenishmentOrders>(manager.ListForPlanner(1, 9, "A", "B", 1, 2));
+
+    Assert.Equal(new[] { 1, 2 }, orders.Select(o => o.getOrderNumber()));
+    P022::PlannedReplenishmentOrders shown = manager.Show(2);
+    Assert.Equal("B", shown.getItem());
+    Assert.Equal("W2", shown.getDestinationWarehouse());
+    Assert.Equal("R2", shown.getReplenishingWarehouse());
+    Assert.Equal("T2", shown.getTransitWarehouse());
+    Assert.Equal("2024-04-08", shown.getPlannedReceiptDate());
+    Assert.Equal(2.5, shown.getOrderQuantity());
+    Assert.Equal(71, shown.getSalesOrder());
+    Assert.Equal((short)3, shown.getSalesOrderPosition());
+    Assert.Equal((byte)2, shown.getOrderStatus());
+    Assert.Null(manager.Show(9));
+    manager.addListForPlanner(1, 9, "A", "B", 1, 2);
+    manager.addShow(2);
+    Assert.Equal(new[] { 1, 2, 2 }, Queued(manager, bo => new P022::PlannedReplenishmentOrders(bo)).Select(o => o.getOrderNumber()));
   }
 
   [Fact]
@@ -264,6 +331,35 @@ public class Lookup019To036Tests : ErpTest
   }
 
   [Fact]
+  public void L028_ATP_checks_in_an_order_and_position_range_and_one_by_key()
+  {
+    Erp.Insert("tdsls061", new { orno = 100, pono = 1, atcs = 1 });
+    Erp.Insert("tdsls061", new { orno = 100, pono = 2, cddt = "2024-06-01", atpm = 1, atcs = 2, atcd = 1, quan = 4.5, rmtd = 2, cwar = "W1" });
+    Erp.Insert("tdsls061", new { orno = 101, pono = 1, cddt = "2024-06-02", atpm = 2, atcs = 3, atcd = 2, quan = 1.0, rmtd = 1, cwar = "W2" });
+    P028::ATPCheckManager manager = new P028::ATPCheckManager();
+
+    // The range runs on the key {order, position}: from 100/2 to 101/1.
+    var checks = All<P028::ATPCheck>(manager.List(100, 101, 2, 1));
+
+    Assert.Equal(new[] { 100, 101 }, checks.Select(c => c.getOrderNumber()));
+    Assert.Equal(new short[] { 2, 1 }, checks.Select(c => c.getPositionNumber()));
+    Assert.Equal(new[] { "W1", "W2" }, checks.Select(c => c.getWarehouseRecommendedByOP()));
+    Assert.Equal("2024-06-01", checks[0].getStartDateForRequestedQuantity());
+    Assert.Equal((byte)1, checks[0].getATPProcessingMode());
+    Assert.Equal((byte)2, checks[0].getATPCheckStatus());
+    Assert.Equal((byte)1, checks[0].getATPCheckDone());
+    Assert.Equal(4.5, checks[0].getATPOnPlannedDeliveryDate());
+    Assert.Equal((byte)2, checks[0].getRecordModifiedAfterATPCheck());
+    Assert.Equal((byte)3, manager.Show(101, 1).getATPCheckStatus());
+    Assert.Null(manager.Show(101, 2));
+    manager.addList(100, 101, 2, 1);
+    manager.addShow(100, 1);
+    var queued = Queued(manager, bo => new P028::ATPCheck(bo));
+    Assert.Equal(new short[] { 2, 1, 1 }, queued.Select(c => c.getPositionNumber()));
+    Assert.Equal(100, queued[2].getOrderNumber());
+  }
+
+  [Fact]
   public void L029_suppliers_in_ranges_and_one_by_code()
   {
     Erp.Insert("tccom020", new { suno = "S1", nama = "Acme", inrl = 1, iscn = 0 });
@@ -357,6 +453,31 @@ public class Lookup019To036Tests : ErpTest
     manager.addListInventory("A", "C", "PG1", "PG1", 0, 9);
     manager.addShow("B", "PG1");
     Assert.Equal(new[] { "A", "B", "B" }, Queued(manager, bo => new P033::GroupItemsInventory(bo)).Select(i => i.getItem()));
+  }
+
+  [Fact]
+  public void L034_planned_MRP_purchase_orders_in_ranges_and_one_by_number()
+  {
+    purchaseOrders("timrp021");
+    Erp.Insert("timrp021", new { orno = 5, item = "B", osta = 2, fodt = "2024-05-01", fddt = "2024-05-09" });
+    P034::PlannedMRPPurchaseOrdersManager manager = new P034::PlannedMRPPurchaseOrdersManager();
+
+    var orders = All<P034::PlannedMRPPurchaseOrders>(manager.ListForPlanner(1, 9, "A", "B", 1, 2));
+
+    Assert.Equal(new[] { 1, 2, 5 }, orders.Select(o => o.getOrderNumber()));
+    P034::PlannedMRPPurchaseOrders shown = manager.Show(2);
+    Assert.Equal("B", shown.getItem());
+    Assert.Equal(2.5, shown.getOrderQuantity());
+    Assert.Equal("W2", shown.getWarehouse());
+    Assert.Equal("2024-04-01", shown.getPlannedOrderDate());
+    Assert.Equal(9, shown.getBuyer());
+    Assert.Equal((short)200, shown.getFinanceCompany());
+    Assert.Equal("2024-02-02", shown.getTransactionDate());
+    Assert.Equal("2024-05-09", manager.Show(5).getFixedDeliveryDate());
+    Assert.Null(manager.Show(9));
+    manager.addListForPlanner(1, 9, "A", "B", 1, 2);
+    manager.addShow(5);
+    Assert.Equal(new[] { 1, 2, 5, 5 }, Queued(manager, bo => new P034::PlannedMRPPurchaseOrders(bo)).Select(o => o.getOrderNumber()));
   }
 
   [Fact]
