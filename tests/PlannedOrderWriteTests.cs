@@ -62,6 +62,14 @@ public class PlannedOrderWriteTests : ErpTest
     Assert.Equal(5, sent.getTransferParametersAt(1).getFromOrderNumber());
   }
 
+  private static P054::PlannedMRPProductionOrders order054(int number, string item)
+  {
+    P054::PlannedMRPProductionOrders order = new P054::PlannedMRPProductionOrders();
+    order.setOrderNumber(number);
+    order.setItem(item);
+    return order;
+  }
+
   [Fact]
   public void W020_Create_hands_the_record_set_to_the_server_and_wraps_the_answer()
   {
@@ -288,6 +296,24 @@ public class PlannedOrderWriteTests : ErpTest
   }
 
   [Fact]
+  public void W054_Create_hands_the_record_set_to_the_server_and_wraps_the_answer()
+  {
+    P054::RecordSet orders = new P054::RecordSet();
+    orders.addPlannedMRPProductionOrders(order054(1, "A"));
+    orders.addPlannedMRPProductionOrders(order054(2, "B"));
+
+    P054::CreateResult result = new P054::PlannedMRPProductionOrdersManager().Create(orders);
+
+    Assert.Equal("tiboidll200012.create", LastCall.Function);
+    Assert.Empty(LastCall.Arguments);
+    P054::RecordSet sent = new P054::RecordSet(LastCall.Objects[0]);
+    Assert.Equal(2, sent.sizePlannedMRPProductionOrders());
+    Assert.Equal("B", sent.getPlannedMRPProductionOrdersAt(1).getItem());
+    Assert.Equal(2, result.getRecordSet().getPlannedMRPProductionOrdersAt(1).getOrderNumber());
+    Assert.Equal(0, result.getBaanErrorDoc().sizeBaanErrorStructure());
+  }
+
+  [Fact]
   public void W054_DeleteRange_hands_the_ranges_over_and_reads_records_errors_and_return_value()
   {
     P054::DeleteRangeResult result = new P054::PlannedMRPProductionOrdersManager().DeleteRange(deleteRanges());
@@ -308,6 +334,18 @@ public class PlannedOrderWriteTests : ErpTest
     Assert.Equal(new[] { "3", "P1", "P9" }, LastCall.Arguments);
     Assert.Empty(LastCall.Objects);
     Assert.Equal(0, errors.sizeBaanErrorStructure());
+  }
+
+  [Fact]
+  public void W054_Transfer_hands_the_ranges_over_and_reads_records_errors_and_return_value()
+  {
+    P054::TransferResultMRPProductionOrders result = new P054::PlannedMRPProductionOrdersManager().Transfer(transferRanges());
+
+    assertCalled("tiboidll200012.transferorder");
+    assertTransferRangesSent();
+    Assert.Equal(0, result.getRecordSet().sizePlannedMRPProductionOrders());
+    Assert.Equal(0, result.getBaanErrorDoc().sizeBaanErrorStructure());
+    Assert.Equal(0, result.getTransferRetval());
   }
 
   [Fact]
