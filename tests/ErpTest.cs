@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using ErpStandIn;
+using OpenWorld.Adapter.Boi;
 using Xunit;
 
 // The tests share one ERP stand-in, so they run one at a time.
@@ -22,6 +23,12 @@ public abstract class ErpTest
     while (iterator.hasMoreElements())
       result.Add((T)iterator.nextElement());
     return result;
+  }
+
+  /// <summary>The rows of the queries a manager queued with its add* methods.</summary>
+  protected static List<BusinessObject> Queued(BusinessObjectManager manager)
+  {
+    return All<BusinessObject>(manager.executeBaanSqlQueries());
   }
 
   /// <summary>The last server function call the stand-in received.</summary>

@@ -20,11 +20,6 @@ using Xunit;
 /// act.sfc 3, act.sls 4, pur.con 6, sls.con 7, sls.quot 8, sma.order 9, wrh.order 10.</summary>
 public class JoinedPartsTests : ErpTest
 {
-  private static List<BusinessObject> Run(BusinessObjectManager manager)
-  {
-    return All<BusinessObject>(manager.executeBaanSqlQueries());
-  }
-
   [Fact]
   public void L003_purchase_orders_with_lines_in_ranges_and_one_with_all_its_lines()
   {
@@ -53,7 +48,7 @@ public class JoinedPartsTests : ErpTest
     Assert.Equal("kg", shown.getPOLinesForCustomizedItemsAt(0).getInventoryUnit());
     manager.addList(1, 3, "A", "M", "P1", "P1", "I1", "I1");
     manager.addShow(1);
-    Assert.Equal(new[] { 1, 2, 1 }, Run(manager).Select(bo => new P003::PurchaseOrders(bo).getPurchaseOrder()));
+    Assert.Equal(new[] { 1, 2, 1 }, Queued(manager).Select(bo => new P003::PurchaseOrders(bo).getPurchaseOrder()));
   }
 
   [Fact]
@@ -90,7 +85,7 @@ public class JoinedPartsTests : ErpTest
     manager.addListCustomizedRoutingForPlanner("P1", "I1");
     manager.addShowCustomizedRouting("P1", "I1", 20);
     manager.addShow("P1", "I1");
-    var rows = Run(manager);
+    var rows = Queued(manager);
     Assert.Equal(6, rows.Count);
     Assert.Equal("I2", new P017::CustomizedItems(rows[1]).getCustomizedItem());
     Assert.Equal(20, new P017::CustomizedRouting(rows[4]).getOperation());
@@ -116,7 +111,7 @@ public class JoinedPartsTests : ErpTest
     manager.addListForPlanner();
     manager.addShow(1, "1", 3, "100", 1);
     // Queued, Show's query without WHERE brings the whole table.
-    Assert.Equal(new[] { 5.0, 7.5, 5.0, 7.5 }, Run(manager).Select(bo => new P032::TransferredMRPOrders(bo).getQuantity()));
+    Assert.Equal(new[] { 5.0, 7.5, 5.0, 7.5 }, Queued(manager).Select(bo => new P032::TransferredMRPOrders(bo).getQuantity()));
   }
 
   [Fact]
@@ -143,7 +138,7 @@ public class JoinedPartsTests : ErpTest
     Assert.Equal(8.0, shown.getSalesPrice());
     manager.addListForPlanner("PC", "PC", "A", "Z", "", "Z");
     manager.addShow("PC", "B", "C");
-    Assert.Equal(new[] { "A", "B", "B" }, Run(manager).Select(bo => new P039::PlanItems(bo).getPlanItem()));
+    Assert.Equal(new[] { "A", "B", "B" }, Queued(manager).Select(bo => new P039::PlanItems(bo).getPlanItem()));
   }
 
   /// <summary>Order 100 of every order kind the 051 queries read, positions 1 and 2 of item A (listed)
@@ -218,7 +213,7 @@ public class JoinedPartsTests : ErpTest
     manager.addListWarehouseOrdersForPlanner(100, 100, 0, 9, 0, 9, 0, 9, 0, 9);
     manager.addShow(4, 100, 1, 2, 1);
     manager.addListSalesOrderLineHistory(100, 1);
-    var batch = Run(manager);
+    var batch = Queued(manager);
     Assert.Equal(20, batch.Count);
     Assert.Equal(10, new P051::PlannedInventoryTransactionsByItem(batch[17]).getOrderType());
     Assert.Equal("NEW", new P050::SalesOrderLineHistory(batch[19]).getSOChangeTypeCode());
@@ -276,7 +271,7 @@ public class JoinedPartsTests : ErpTest
     manager.addListGenericRoutingOperationsForPlanner("G");
     manager.addShowGenericRouting("G", 10, 2);
     manager.addShowOperation("A", "RA", 20, 2);
-    var batch = Run(manager);
+    var batch = Queued(manager);
     Assert.Equal(12, batch.Count);
     Assert.Equal("C", new P066::Items(batch[6]).getItem());
     Assert.Equal(2, new P066::GenericRouting(batch[10]).getSequenceNumber());

@@ -23,11 +23,6 @@ using Xunit;
 public class Lookup001To018Tests : ErpTest
 {
   /// <summary>The rows of the queries queued with the manager's add* methods.</summary>
-  private static List<BusinessObject> queued(BusinessObjectManager manager)
-  {
-    return All<BusinessObject>(manager.executeBaanSqlQueries());
-  }
-
   [Fact]
   public void L001_alternative_items_in_ranges_and_one_by_key()
   {
@@ -45,7 +40,7 @@ public class Lookup001To018Tests : ErpTest
     Assert.Null(manager.Show("B", "A1"));
     manager.addListForOP("A", "A", "A1", "A9");
     manager.addShow("B", "B1");
-    Assert.Equal(new[] { "A1", "A2", "B1" }, queued(manager).Select(bo => new P001::AlternativeItems(bo).getAlternativeItem()));
+    Assert.Equal(new[] { "A1", "A2", "B1" }, Queued(manager).Select(bo => new P001::AlternativeItems(bo).getAlternativeItem()));
   }
 
   [Fact]
@@ -64,7 +59,7 @@ public class Lookup001To018Tests : ErpTest
     Assert.Equal(600, parameters.getReservationDurationSec());
     Assert.Equal(1, parameters.getUsePreferredWarehouse());
     manager.addShow();
-    Assert.Equal(new[] { "ops1", "ops2" }, queued(manager).Select(bo => new P002::ATPParameters(bo).getOPSHostName()));
+    Assert.Equal(new[] { "ops1", "ops2" }, Queued(manager).Select(bo => new P002::ATPParameters(bo).getOPSHostName()));
   }
 
   [Fact]
@@ -113,7 +108,7 @@ public class Lookup001To018Tests : ErpTest
     manager.addShow("A", 5);
     manager.addShowItemDefaultData(2, "G3");
     manager.addShowItemInventory("A");
-    var rows = queued(manager);
+    var rows = Queued(manager);
     Assert.Equal(9, rows.Count);
     Assert.Equal("B", new P004::Items(rows[1]).getItem());
     Assert.Equal("G2", new P004::ItemDefaultData(rows[3]).getItemGroup());
@@ -148,7 +143,7 @@ public class Lookup001To018Tests : ErpTest
     Assert.Equal(300, shown.getRoutingOperationsAt(0).getTask());
     manager.addList("P1", "P1", "A", "Z", 0, 9);
     manager.addShow("P1", "C");
-    Assert.Equal(new[] { "A", "B", "C" }, queued(manager).Select(bo => new P005::CustomizedRoutings(bo).getCustomizedItem()));
+    Assert.Equal(new[] { "A", "B", "C" }, Queued(manager).Select(bo => new P005::CustomizedRoutings(bo).getCustomizedItem()));
   }
 
   [Fact]
@@ -168,7 +163,7 @@ public class Lookup001To018Tests : ErpTest
     Assert.Null(manager.Show("M9"));
     manager.addListForScheduler("M1", "M2");
     manager.addShow("M3");
-    Assert.Equal(new[] { "M1", "M2", "M3" }, queued(manager).Select(bo => new P006::Machines(bo).getMachine()));
+    Assert.Equal(new[] { "M1", "M2", "M3" }, Queued(manager).Select(bo => new P006::Machines(bo).getMachine()));
   }
 
   [Fact]
@@ -204,7 +199,7 @@ public class Lookup001To018Tests : ErpTest
     manager.addList("A", "B", "R1", "R9", 0, 9);
     manager.addShowByPlanner("A", "R2", 5);
     manager.addShow("B", "R1");
-    Assert.Equal(new[] { "Main", "Alternative", "Alternative", "Other" }, queued(manager).Select(bo => new P007::Routings(bo).getDescription()));
+    Assert.Equal(new[] { "Main", "Alternative", "Alternative", "Other" }, Queued(manager).Select(bo => new P007::Routings(bo).getDescription()));
   }
 
   [Fact]
@@ -226,7 +221,7 @@ public class Lookup001To018Tests : ErpTest
     Assert.Equal("W2", shown.getWorkCenter());
     manager.addList(10, 20);
     manager.addShow(20);
-    Assert.Equal(new[] { 10, 20, 20 }, queued(manager).Select(bo => new P008::Tasks(bo).getTask()));
+    Assert.Equal(new[] { 10, 20, 20 }, Queued(manager).Select(bo => new P008::Tasks(bo).getTask()));
   }
 
   [Fact]
@@ -266,7 +261,7 @@ public class Lookup001To018Tests : ErpTest
     Assert.Equal("2026-07-01", shown.getDeliveryDate());
     manager.addListForScheduler(1, 3, 0, 1, 0, 99, "A", "A", "P1", "P1", "B", "B");
     manager.addShow(3);
-    Assert.Equal(new[] { 1, 2, 3 }, queued(manager).Select(bo => new P009::ProductionOrders(bo).getProductionOrderNumber()));
+    Assert.Equal(new[] { 1, 2, 3 }, Queued(manager).Select(bo => new P009::ProductionOrders(bo).getProductionOrderNumber()));
   }
 
   [Fact]
@@ -293,7 +288,7 @@ public class Lookup001To018Tests : ErpTest
     Assert.Equal("W1", shown.getReplenishingWarehouse());
     manager.addListForPlanner("D1", "D1", "", "Z", "", "Z", "", "Z", 0, 9);
     manager.addShow("D1", "B", "", "", 1);
-    Assert.Equal(new[] { "", "A", "B" }, queued(manager).Select(bo => new P010::BillOfDistribution(bo).getItem()));
+    Assert.Equal(new[] { "", "A", "B" }, Queued(manager).Select(bo => new P010::BillOfDistribution(bo).getItem()));
   }
 
   [Fact]
@@ -312,7 +307,7 @@ public class Lookup001To018Tests : ErpTest
     Assert.Null(manager.Show("R9"));
     manager.addListForOP("R1", "R2");
     manager.addShow("R3");
-    Assert.Equal(new[] { "R1", "R2", "R3" }, queued(manager).Select(bo => new P011::ChangeReasonCodes(bo).getChangeReasonCode()));
+    Assert.Equal(new[] { "R1", "R2", "R3" }, Queued(manager).Select(bo => new P011::ChangeReasonCodes(bo).getChangeReasonCode()));
   }
 
   [Fact]
@@ -332,7 +327,7 @@ public class Lookup001To018Tests : ErpTest
     Assert.Equal("Header", shown.getDescription());
     manager.addListForOP("C1", "C3");
     manager.addShow("C3");
-    Assert.Equal(new[] { "C1", "C2", "C3" }, queued(manager).Select(bo => new P012::ChangeTypeCodes(bo).getChangeTypeCode()));
+    Assert.Equal(new[] { "C1", "C2", "C3" }, Queued(manager).Select(bo => new P012::ChangeTypeCodes(bo).getChangeTypeCode()));
   }
 
   [Fact]
@@ -354,7 +349,7 @@ public class Lookup001To018Tests : ErpTest
     Assert.Null(manager.Show(300));
     manager.addShow(200);
     manager.addShowMultiCurrency(100);
-    Assert.Equal(new[] { "Other", "Main" }, queued(manager).Select(bo => new P013::Companies(bo).getCompanyName()));
+    Assert.Equal(new[] { "Other", "Main" }, Queued(manager).Select(bo => new P013::Companies(bo).getCompanyName()));
   }
 
   [Fact]
@@ -376,7 +371,7 @@ public class Lookup001To018Tests : ErpTest
     Assert.Equal(100, manager.Show("USD", "2026-12-31").getRateFactor());
     manager.addList("EUR", "EUR", "2026-01-01", "2026-12-31");
     manager.addShow("EUR", "2026-01-20");
-    Assert.Equal(new[] { 1.1, 1.2, 1.1 }, queued(manager).Select(bo => new P014::CurrencyRates(bo).getSalesRate()));
+    Assert.Equal(new[] { 1.1, 1.2, 1.1 }, Queued(manager).Select(bo => new P014::CurrencyRates(bo).getSalesRate()));
   }
 
   [Fact]
@@ -397,7 +392,7 @@ public class Lookup001To018Tests : ErpTest
     Assert.Null(manager.Show("C9"));
     manager.addListForPlanner("C1", "C3", 1, 2);
     manager.addShow("C3");
-    Assert.Equal(new[] { "C1", "C2", "C3" }, queued(manager).Select(bo => new P015::Customers(bo).getCustomer()));
+    Assert.Equal(new[] { "C1", "C2", "C3" }, Queued(manager).Select(bo => new P015::Customers(bo).getCustomer()));
   }
 
   [Fact]
@@ -427,7 +422,7 @@ public class Lookup001To018Tests : ErpTest
     Assert.Equal(3, shown.getOperation());
     manager.addListForPlanner("P1", "P1", "M", "M", 0, 99, 1, 2, 2);
     manager.addShow("P1", "M", 30);
-    Assert.Equal(new[] { 10, 20, 30 }, queued(manager).Select(bo => (int)new P016::CustomizedBOMs(bo).getPosition()));
+    Assert.Equal(new[] { 10, 20, 30 }, Queued(manager).Select(bo => (int)new P016::CustomizedBOMs(bo).getPosition()));
   }
 
   [Fact]
@@ -448,6 +443,6 @@ public class Lookup001To018Tests : ErpTest
     Assert.Equal(2, parameters.getFirstDayOfTheWeek());
     Assert.Null(manager.Show(300));
     manager.addShow(100);
-    Assert.Equal(new[] { 1, 2 }, queued(manager).Select(bo => (int)new P018::DRPParameters(bo).getParameter()));
+    Assert.Equal(new[] { 1, 2 }, Queued(manager).Select(bo => (int)new P018::DRPParameters(bo).getParameter()));
   }
 }

@@ -29,7 +29,7 @@ public class Lookup019To036Tests : ErpTest
   /// <summary>The rows of the queries the manager queued, each wrapped in its part's type.</summary>
   private static List<T> Queued<T>(BusinessObjectManager manager, Func<BusinessObject, T> wrap)
   {
-    return All<BusinessObject>(manager.executeBaanSqlQueries()).ConvertAll(bo => wrap(bo));
+    return Queued(manager).ConvertAll(bo => wrap(bo));
   }
 
   [Fact]

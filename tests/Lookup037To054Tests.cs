@@ -23,11 +23,6 @@ using Xunit;
 public class Lookup037To054Tests : ErpTest
 {
   /// <summary>The rows a manager's queued look-ups give back, read by executeBaanSqlQueries.</summary>
-  private static List<BusinessObject> batch(BusinessObjectManager manager)
-  {
-    return All<BusinessObject>(manager.executeBaanSqlQueries());
-  }
-
   private void customizedItems()
   {
     Erp.Insert("tipcs020", new { cprj = "P1", kopr = 1, psts = 1 });
@@ -74,7 +69,7 @@ public class Lookup037To054Tests : ErpTest
     manager.addListInventoryForPlanner("P1", "P3", "", "ZZ", 2);
     manager.addListSuppliersForPlanner("P1", "P3", "", "ZZ", 2);
     manager.addShow("P2", "B");
-    Assert.Equal(new[] { "A", "B", "A", "B", "A", "B", "B" }, batch(manager).Select(bo => new P037::CustomizedItems(bo).getCustomizedItem()));
+    Assert.Equal(new[] { "A", "B", "A", "B", "A", "B", "B" }, Queued(manager).Select(bo => new P037::CustomizedItems(bo).getCustomizedItem()));
   }
 
   [Fact]
@@ -93,7 +88,7 @@ public class Lookup037To054Tests : ErpTest
     Assert.Equal("Cid", manager.Show(3).getName());
     manager.addListForScheduler(1, 2);
     manager.addShow(3);
-    Assert.Equal(new[] { 1, 2, 3 }, batch(manager).Select(bo => new P038::Employees(bo).getEmployee()));
+    Assert.Equal(new[] { 1, 2, 3 }, Queued(manager).Select(bo => new P038::Employees(bo).getEmployee()));
   }
 
   [Fact]
@@ -112,7 +107,7 @@ public class Lookup037To054Tests : ErpTest
     Assert.Equal("Transit", manager.Show("W3").getDescription());
     manager.addListForPlanner("W1", "W3", 1, 2);
     manager.addShow("W3");
-    Assert.Equal(new[] { "W1", "W2", "W3" }, batch(manager).Select(bo => new P040::Warehouses(bo).getWarehouse()));
+    Assert.Equal(new[] { "W1", "W2", "W3" }, Queued(manager).Select(bo => new P040::Warehouses(bo).getWarehouse()));
   }
 
   private void itemsByWarehouse()
@@ -164,7 +159,7 @@ public class Lookup037To054Tests : ErpTest
     manager.addListInventoryForPlanner("W1", "W2", "", "ZZ", "", "ZZ", 0, 9);
     manager.addListItemsForPlanner("W1", "W2", "", "ZZ", "", "ZZ", 0, 9);
     manager.addShow("W2", "A", "");
-    Assert.Equal(new[] { "A", "A", "A", "A", "A", "A", "A", "B", "B" }, batch(manager).Select(bo => new P041::ItemDataByWarehouse(bo).getItem()).OrderBy(i => i));
+    Assert.Equal(new[] { "A", "A", "A", "A", "A", "A", "A", "B", "B" }, Queued(manager).Select(bo => new P041::ItemDataByWarehouse(bo).getItem()).OrderBy(i => i));
   }
 
   [Fact]
@@ -180,7 +175,7 @@ public class Lookup037To054Tests : ErpTest
     Assert.Equal(2, parameters.getLotOutboundMustBeDeliveredCompletely());
     Assert.Equal(3, parameters.getNumberOfDecimalsForRoundingStorageQtyInInboundAdvice());
     manager.addShow();
-    Assert.Equal(1, new P042::ILCParameters(batch(manager).Single()).getBlockLocationsForCycleCountingOrders());
+    Assert.Equal(1, new P042::ILCParameters(Queued(manager).Single()).getBlockLocationsForCycleCountingOrders());
   }
 
   private void inventoryTransactions()
@@ -219,7 +214,7 @@ public class Lookup037To054Tests : ErpTest
     manager.addListForPlanner(0, 9, 0, 999, 0, 99, "2026-01-01", "2026-12-31", 0, 99, 0, 9, "", "ZZ", "", "ZZ", "", "ZZ", 0, 9, 0, 9);
     manager.addListSalesOrdersForOP(0, 999, 0, 99, "2026-01-01", "2026-12-31", 0, 99, 0, 9, "", "ZZ", "", "ZZ", "", "ZZ", 0, 9, 0, 9);
     manager.addShow("A", "", "W1", "2026-01-07", 13, 2);
-    Assert.Equal(new[] { 200, 100, 102, 100, 102, 102 }, batch(manager).Select(bo => new P043::InventoryTransactionsByItem(bo).getOrderNumber()));
+    Assert.Equal(new[] { 200, 100, 102, 100, 102, 102 }, Queued(manager).Select(bo => new P043::InventoryTransactionsByItem(bo).getOrderNumber()));
   }
 
   private void item(string item, int kind, string supplier, int proi = 2)
@@ -268,7 +263,7 @@ public class Lookup037To054Tests : ErpTest
     manager.addListAlternativeSuppliersForPlanner("A", "Z", 1, 2);
     manager.addListGenericItemsForPlanner("A", "Z", 1, 2);
     manager.addShow("C", "S1");
-    Assert.Equal(9, batch(manager).Count);
+    Assert.Equal(9, Queued(manager).Count);
   }
 
   private void masterProductionSchedule()
@@ -311,7 +306,7 @@ public class Lookup037To054Tests : ErpTest
     manager.addListInventoryPlanForPlanner("PL1", "PL1", 0, 9, "", "ZZ", "", "ZZ", "2026-01-01", "2026-12-31");
     manager.addListForecastForPlanner("PL1", "PL1", 0, 9, "", "ZZ", "", "ZZ", "2026-01-01", "2026-12-31");
     manager.addShow("PL1", 1, "I2", "", "2026-01-12");
-    Assert.Equal(new[] { "I1", "I2", "I2", "I1", "I2", "I2" }, batch(manager).Select(bo => new P045::MasterProductionSchedule(bo).getPlanItem()));
+    Assert.Equal(new[] { "I1", "I2", "I2", "I1", "I2", "I2" }, Queued(manager).Select(bo => new P045::MasterProductionSchedule(bo).getPlanItem()));
   }
 
   [Fact]
@@ -323,7 +318,7 @@ public class Lookup037To054Tests : ErpTest
 
     Assert.Equal(2.0, manager.Show().getImplemented());
     manager.addShow();
-    Assert.Equal(2.0, new P046::MCSParameters(batch(manager).Single()).getImplemented());
+    Assert.Equal(2.0, new P046::MCSParameters(Queued(manager).Single()).getImplemented());
   }
 
   [Fact]
@@ -343,7 +338,7 @@ public class Lookup037To054Tests : ErpTest
     Assert.Equal(1, manager.Show(3).getMasterPlanningModuleImplemented());
     manager.addList(1, 2);
     manager.addShow(3);
-    Assert.Equal(new[] { "PL1", "PL2", "PL3" }, batch(manager).Select(bo => new P047::MPSParameters(bo).getActualPlanCode()));
+    Assert.Equal(new[] { "PL1", "PL2", "PL3" }, Queued(manager).Select(bo => new P047::MPSParameters(bo).getActualPlanCode()));
   }
 
   [Fact]
@@ -361,7 +356,7 @@ public class Lookup037To054Tests : ErpTest
     Assert.Equal("Purchase", manager.Show("P1").getDescription());
     manager.addListForOP("P0", "S9");
     manager.addShow("P1");
-    Assert.Equal(new[] { "S1", "S2", "P1" }, batch(manager).Select(bo => new P048::OrderTypes(bo).getOrderType()));
+    Assert.Equal(new[] { "S1", "S2", "P1" }, Queued(manager).Select(bo => new P048::OrderTypes(bo).getOrderType()));
   }
 
   [Fact]
@@ -381,7 +376,7 @@ public class Lookup037To054Tests : ErpTest
     Assert.Equal(70.0f, manager.Show("PL3").getMinSuccessPercentage());
     manager.addList("PL1", "PL2");
     manager.addShow("PL3");
-    Assert.Equal(new[] { "PL1", "PL2", "PL3" }, batch(manager).Select(bo => new P049::PlanCodes(bo).getPlanCode()));
+    Assert.Equal(new[] { "PL1", "PL2", "PL3" }, Queued(manager).Select(bo => new P049::PlanCodes(bo).getPlanCode()));
   }
 
   private void projectTransactions()
@@ -446,7 +441,7 @@ public class Lookup037To054Tests : ErpTest
     manager.addListReworkOrdersForPlanner("P1", "P1", 0, 999, 0, 9, 0, 99, 0, 99);
     manager.addListSalesOrderLineHistory(100, 1);
     manager.addShow("P1", 4, 100, 2, 2, 1);
-    var rows = batch(manager);
+    var rows = Queued(manager);
     Assert.Equal(10, rows.Count);
     Assert.Equal(new[] { 100, 100, 100, 100, 200, 201, 300, 301 }, rows.Take(8).Select(bo => new P050::PlannedInventoryTransactionsByCI(bo).getOrderNumber()));
     Assert.Equal("CHG", new P050::SalesOrderLineHistory(rows[8]).getSOChangeTypeCode());
@@ -480,7 +475,7 @@ public class Lookup037To054Tests : ErpTest
     Assert.Equal("2026-04-30", shown.getTransactionDate());
     manager.addListForPlanner(10, 13, "A", "B", 1, 2);
     manager.addShow(12);
-    Assert.Equal(new[] { 10, 11, 12 }, batch(manager).Select(bo => new P052::PlannedMPSInterplantOrders(bo).getOrderNumber()));
+    Assert.Equal(new[] { 10, 11, 12 }, Queued(manager).Select(bo => new P052::PlannedMPSInterplantOrders(bo).getOrderNumber()));
   }
 
   [Fact]
@@ -509,7 +504,7 @@ public class Lookup037To054Tests : ErpTest
     Assert.Equal("2026-04-30", shown.getTransactionDate());
     manager.addListForPlanner(10, 13, "A", "B", 1, 2);
     manager.addShow(12);
-    Assert.Equal(new[] { 10, 11, 12 }, batch(manager).Select(bo => new P053::PlannedMPSProductionOrders(bo).getOrderNumber()));
+    Assert.Equal(new[] { 10, 11, 12 }, Queued(manager).Select(bo => new P053::PlannedMPSProductionOrders(bo).getOrderNumber()));
   }
 
   [Fact]
@@ -530,6 +525,6 @@ public class Lookup037To054Tests : ErpTest
     Assert.Equal("W1", shown.getWarehouse());
     manager.addListForPlanner(10, 13, "A", "B", 1, 2);
     manager.addShow(12);
-    Assert.Equal(new[] { 10, 11, 12 }, batch(manager).Select(bo => new P054::PlannedMRPProductionOrders(bo).getOrderNumber()));
+    Assert.Equal(new[] { 10, 11, 12 }, Queued(manager).Select(bo => new P054::PlannedMRPProductionOrders(bo).getOrderNumber()));
   }
 }

@@ -26,11 +26,6 @@ using Xunit;
 public class Lookup055To073Tests : ErpTest
 {
   /// <summary>The rows the manager's queued queries give.</summary>
-  private static List<BusinessObject> queued(BusinessObjectManager manager)
-  {
-    return All<BusinessObject>(manager.executeBaanSqlQueries());
-  }
-
   private void item(string item, int orderSystem, string warehouse = "D1", int projectItem = 2)
   {
     Erp.Insert("tiitm001", new { item, kitm = 1, osys = orderSystem, proi = projectItem, cwar = warehouse, oltm = 4 });
@@ -68,7 +63,7 @@ public class Lookup055To073Tests : ErpTest
     Assert.Equal(1, shown.getProductionOrderText());
     manager.addListForPlanner("P1", "P2", "", "ZZ", 0, 99, 1, 2);
     manager.addShow("P3", 4);
-    Assert.Equal(new[] { 1, 2, 4 }, queued(manager).Select(bo => new P055::PlannedPRPProductionOrders(bo).getOrderNumber()));
+    Assert.Equal(new[] { 1, 2, 4 }, Queued(manager).Select(bo => new P055::PlannedPRPProductionOrders(bo).getOrderNumber()));
   }
 
   [Fact]
@@ -100,7 +95,7 @@ public class Lookup055To073Tests : ErpTest
     Assert.Equal(7, shown.getPurchaseOrderText());
     manager.addListForPlanner("P1", "P2", "", "ZZ", 0, 99, 1, 2);
     manager.addShow("P3", 4);
-    Assert.Equal(new[] { 1, 2, 4 }, queued(manager).Select(bo => new P056::PlannedPRPPurchaseOrders(bo).getOrderNumber()));
+    Assert.Equal(new[] { 1, 2, 4 }, Queued(manager).Select(bo => new P056::PlannedPRPPurchaseOrders(bo).getOrderNumber()));
   }
 
   /// <summary>Planned warehouse orders of project P1: 1-3 project to warehouse (3 of a project item), 4-6
@@ -175,7 +170,7 @@ public class Lookup055To073Tests : ErpTest
     manager.addListWarehouseToProjectForPlanner("P1", "P1", 0, 99, 1, 2);
     manager.addListProjectToProjectForPlanner("P1", "P1", 0, 99);
     manager.addShow("P1", 9);
-    Assert.Equal(new[] { 2, 8, 1, 2, 4, 5, 7, 8, 9 }, queued(manager).Select(bo => new P057::PlannedPRPWarehouseOrders(bo).getOrderNumber()));
+    Assert.Equal(new[] { 2, 8, 1, 2, 4, 5, 7, 8, 9 }, Queued(manager).Select(bo => new P057::PlannedPRPWarehouseOrders(bo).getOrderNumber()));
   }
 
   [Fact]
@@ -192,7 +187,7 @@ public class Lookup055To073Tests : ErpTest
     Assert.Equal(7, shown.getMaxPeriod());
     Assert.Null(manager.ShowMaxPeriodLengthForPlanner("P9"));
     manager.addShowMaxPeriodLengthForPlanner("P2");
-    Assert.Equal(9, new P058::PlanPeriods(queued(manager).Single()).getMaxPeriod());
+    Assert.Equal(9, new P058::PlanPeriods(Queued(manager).Single()).getMaxPeriod());
   }
 
   [Fact]
@@ -222,7 +217,7 @@ public class Lookup055To073Tests : ErpTest
     Assert.Equal("2024-01-01", shown.getEffectiveDate());
     manager.addListForPlanner("S1", "S1", "A", "C", "", "ZZ", 0, 9, 0.0, 100.0, "2000-01-01", "2099-12-31", 0, 9, 0, 9);
     manager.addShow("S1", "A", "C1", 1, 5.0, "2024-01-01");
-    Assert.Equal(new[] { "A", "B", "A" }, queued(manager).Select(bo => new P059::PricesBySupplierAndItem(bo).getItem()));
+    Assert.Equal(new[] { "A", "B", "A" }, Queued(manager).Select(bo => new P059::PricesBySupplierAndItem(bo).getItem()));
   }
 
   private void productionOrder(int pdno, int osta, string cprj, string mitm)
@@ -320,7 +315,7 @@ public class Lookup055To073Tests : ErpTest
     manager.addListForScheduler(100, 108, 0, 99, 0, 99);
     manager.addShow(100);
     manager.addShowProductionPlanning(100, 20);
-    var rows = queued(manager);
+    var rows = Queued(manager);
     Assert.Equal(20, rows.Count);
     Assert.Equal(106, new P060::ProductionOrders(rows[17]).getProductionOrderNumber());
     Assert.Equal(20, new P060::ProductionPlanning(rows[19]).getOperation());
@@ -341,7 +336,7 @@ public class Lookup055To073Tests : ErpTest
     Assert.Equal("Boats", manager.Show("P3").getDescription());
     manager.addListForPlanner("P1", "P2");
     manager.addShow("P3");
-    Assert.Equal(new[] { "P1", "P2", "P3" }, queued(manager).Select(bo => new P061::ProductTypes(bo).getProductType()));
+    Assert.Equal(new[] { "P1", "P2", "P3" }, Queued(manager).Select(bo => new P061::ProductTypes(bo).getProductType()));
   }
 
   [Fact]
@@ -363,7 +358,7 @@ public class Lookup055To073Tests : ErpTest
     Assert.Equal("Three", shown.getDescription1());
     manager.addListForPlanner("PR1", "PR3", 0, 3, 0, 2, 1);
     manager.addShow("PR1");
-    Assert.Equal(new[] { "PR1", "PR2", "PR3", "PR1" }, queued(manager).Select(bo => new P062::Projects(bo).getProject()));
+    Assert.Equal(new[] { "PR1", "PR2", "PR3", "PR1" }, Queued(manager).Select(bo => new P062::Projects(bo).getProject()));
   }
 
   [Fact]
@@ -390,7 +385,7 @@ public class Lookup055To073Tests : ErpTest
     Assert.Null(manager.ShowLine(2, 2));
     manager.addShow(2);
     manager.addShowLine(2, 1);
-    var rows = queued(manager);
+    var rows = Queued(manager);
     Assert.Equal("S2", new P063::PurchaseOrders(rows[0]).getSupplier());
     Assert.Equal("C", new P063::PurchaseOrderLines(rows[1]).getItem());
   }
@@ -431,7 +426,7 @@ public class Lookup055To073Tests : ErpTest
     manager.addShowLine(1, 3, 1);
     manager.addShow(1);
     manager.addShowRPLParameters();
-    var rows = queued(manager);
+    var rows = Queued(manager);
     Assert.Equal(5, rows.Count);
     Assert.Equal(3, new P064::ReplenishmentOrderLines(rows[2]).getPosition());
     Assert.Equal("RPL", new P064::ReplenishmentOrders(rows[3]).getOrderType());
@@ -450,7 +445,7 @@ public class Lookup055To073Tests : ErpTest
     Assert.Equal(12.5f, shown.getPercSetupTimeForRateCalculationRPTItems());
     Assert.Equal(2, shown.getCompanyCalendarType());
     manager.addShow();
-    Assert.Equal(10, new P065::ROUParameters(queued(manager).Single()).getStoredDaysIntoPast());
+    Assert.Equal(10, new P065::ROUParameters(Queued(manager).Single()).getStoredDaysIntoPast());
   }
 
   [Fact]
@@ -473,7 +468,7 @@ public class Lookup055To073Tests : ErpTest
     Assert.Equal("2024-01-01", shown.getForecastDate());
     manager.addListForPlanner("A", "C", "", "ZZ", "2000-01-01", "2099-12-31");
     manager.addShow("C", "", "2024-01-01");
-    Assert.Equal(new[] { "A", "B", "C" }, queued(manager).Select(bo => new P067::SalesForecastByItem(bo).getMRPItem()));
+    Assert.Equal(new[] { "A", "B", "C" }, Queued(manager).Select(bo => new P067::SalesForecastByItem(bo).getMRPItem()));
   }
 
   [Fact]
@@ -499,7 +494,7 @@ public class Lookup055To073Tests : ErpTest
     Assert.Equal(0.0, shown.getForecastQuantity());
     manager.addListForPlanner("W1", "W1", "A", "B", "", "ZZ", 2024, 2024, 0, 12, 0, 9);
     manager.addShow("W1", "A", "", 2024, 3);
-    Assert.Equal(new[] { 1, 2, 3 }, queued(manager).Select(bo => (int)new P068::SalesForecastByWarehouseAndItem(bo).getPeriod()));
+    Assert.Equal(new[] { 1, 2, 3 }, Queued(manager).Select(bo => (int)new P068::SalesForecastByWarehouseAndItem(bo).getPeriod()));
   }
 
   [Fact]
@@ -523,7 +518,7 @@ public class Lookup055To073Tests : ErpTest
     Assert.Equal("2024-04-01", line.getPlannedDeliveryDate1());
     manager.addShowSLSParameters();
     manager.addShowSalesOrderLine(2, 1);
-    var rows = queued(manager);
+    var rows = Queued(manager);
     Assert.Equal(6, new P069::SLSParameters(rows[0]).getSeriesInSalesOrderNumbering());
     Assert.Equal("C", new P069::SalesOrderLines(rows[1]).getItem());
   }
@@ -546,7 +541,7 @@ public class Lookup055To073Tests : ErpTest
     manager.addListForPlanner();
     manager.addShow(3, 2, "11", "1", 1);
     // Show has no WHERE (a known fault): queued, it gives every row; its first row is checked.
-    Assert.Equal(new[] { "A", "B", "A" }, queued(manager).Take(3).Select(bo => new P070::TransferredDRPOrders(bo).getItem()));
+    Assert.Equal(new[] { "A", "B", "A" }, Queued(manager).Take(3).Select(bo => new P070::TransferredDRPOrders(bo).getItem()));
   }
 
   [Fact]
@@ -568,7 +563,7 @@ public class Lookup055To073Tests : ErpTest
     manager.addListForPlanner();
     manager.addShow(3, "11", 2, "1", 1);
     // Show has no WHERE (a known fault): queued, it gives every row; its first row is checked.
-    Assert.Equal(new[] { "A", "B", "A" }, queued(manager).Take(3).Select(bo => new P071::TransferredMPSOrders(bo).getItem()));
+    Assert.Equal(new[] { "A", "B", "A" }, Queued(manager).Take(3).Select(bo => new P071::TransferredMPSOrders(bo).getItem()));
   }
 
   [Fact]
@@ -588,7 +583,7 @@ public class Lookup055To073Tests : ErpTest
     manager.addListForPlanner();
     manager.addShow(3, "11", 2, "1", 1);
     // Show has no WHERE (a known fault): queued, it gives every row; its first row is checked.
-    Assert.Equal(new[] { "A", "B", "A" }, queued(manager).Take(3).Select(bo => new P072::TransferredPRPOrders(bo).getItem()));
+    Assert.Equal(new[] { "A", "B", "A" }, Queued(manager).Take(3).Select(bo => new P072::TransferredPRPOrders(bo).getItem()));
   }
 
   [Fact]
@@ -607,6 +602,6 @@ public class Lookup055To073Tests : ErpTest
     Assert.Equal("Welding", manager.Show("WC3").getDescription());
     manager.addListForPlanner("WC1", "WC3", 1, 2);
     manager.addShow("WC3");
-    Assert.Equal(new[] { "WC1", "WC2", "WC3" }, queued(manager).Select(bo => new P073::WorkCenters(bo).getWorkCenter()));
+    Assert.Equal(new[] { "WC1", "WC2", "WC3" }, Queued(manager).Select(bo => new P073::WorkCenters(bo).getWorkCenter()));
   }
 }
