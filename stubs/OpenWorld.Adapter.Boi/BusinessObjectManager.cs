@@ -208,6 +208,8 @@ namespace OpenWorld.Adapter.Boi
         return;
       foreach (ErpOutput output in row.Outputs)
       {
+        if (output.Name == null)
+          continue;
         // The elements of an array field also go to the tags "field.N" (also when the stand-in
         // knows only its first element, as tdpur000.capo of tag "capo.1").
         for (int e = 0; e < output.Values.Length; e++)
@@ -216,7 +218,7 @@ namespace OpenWorld.Adapter.Boi
           if (elementTag != null && elementTag.TypeIndex < 0 && elementTag.Vector < 0)
             bo.setRawMember(elementTag.Slot, cleared(output.Values[e]));
         }
-        BusinessObject.TagInfo tag = output.Name == null ? null : info.Find(output.Name);
+        BusinessObject.TagInfo tag = info.Find(output.Name);
         if (tag == null || tag.Vector >= 0)
           continue;
         if (tag.TypeIndex < 0)
