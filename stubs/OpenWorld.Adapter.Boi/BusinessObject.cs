@@ -53,8 +53,6 @@ namespace OpenWorld.Adapter.Boi
     }
 
     private static readonly Dictionary<string, TypeInfo> s_types = new Dictionary<string, TypeInfo>();
-    private static readonly Dictionary<Type, string[]> s_names = new Dictionary<Type, string[]>();
-    private static readonly Dictionary<Type, Type[]> s_dependencies = new Dictionary<Type, Type[]>();
 
     private readonly string m_typeName;
     private readonly Data m_data;
@@ -93,16 +91,15 @@ namespace OpenWorld.Adapter.Boi
       setNames(type, new string[] { tag, className });
     }
 
+    /// <summary>The registry finds a type by its type name and its members by their tags, so the
+    /// alternative names are not needed.</summary>
     public static void setNames(Type type, string[] names)
     {
-      lock (s_types)
-        s_names[type] = names;
     }
 
+    /// <summary>The element types come with initializeTypeInfo, so the dependencies are not needed.</summary>
     public static void setDependencies(Type type, Type[] types)
     {
-      lock (s_types)
-        s_dependencies[type] = types;
     }
 
     /// <summary>The registered type info of a class, running its static constructor first, which
