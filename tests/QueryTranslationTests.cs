@@ -48,6 +48,16 @@ public class QueryTranslationTests : ErpTest
     Assert.Equal("", groups[1].getBuyerEmployeeName());
   }
 
+  [Fact]
+  public void A_column_the_row_does_not_name_is_empty_in_conditions()
+  {
+    Erp.Insert("tiitm001", new { item = "P1", kitm = 1, osys = 1, proi = 2 });
+
+    var items = All<P044::Items>(new P044::ItemsManager().ListItemsWithoutSupplierForPlanner("P0", "P9", 0, 9));
+
+    Assert.Equal(new[] { "P1" }, items.Select(i => i.getItem()));
+  }
+
   private void inventory()
   {
     Erp.Insert("tcmcs003", new { cwar = "W1", nwrh = 1 });

@@ -97,7 +97,8 @@ namespace ErpStandIn
     }
 
     /// <summary>Inserts one row: the columns and values of an anonymous object or a dictionary, the
-    /// values bound as parameters.</summary>
+    /// values bound as parameters. A column the row does not name holds its empty value ('' or 0), as
+    /// every record of the ERP holds every column.</summary>
     public void Insert(string table, object row)
     {
       List<KeyValuePair<string, object>> values = new List<KeyValuePair<string, object>>();
@@ -110,6 +111,9 @@ namespace ErpStandIn
       lock (s_lock)
       {
         ErpSql.Table info = m_sql.TableOf(table);
+        foreach (string column in info.Columns)
+          if (!values.Exists(v => string.Equals(v.Key, column, StringComparison.OrdinalIgnoreCase)))
+            values.Add(new KeyValuePair<string, object>(column, info.Texts.Contains(column) ? (object)"" : 0));
         using (SqliteCommand command = m_connection.CreateCommand())
         {
           List<string> columns = new List<string>();
