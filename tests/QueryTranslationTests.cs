@@ -1,5 +1,6 @@
 extern alias P003;
 extern alias P004;
+extern alias P007;
 extern alias P044;
 extern alias P050;
 using System.Linq;
@@ -52,10 +53,14 @@ public class QueryTranslationTests : ErpTest
   public void A_column_the_row_does_not_name_is_empty_in_conditions()
   {
     Erp.Insert("tiitm001", new { item = "P1", kitm = 1, osys = 1, proi = 2 });
+    Erp.Insert("tirou101", new { mitm = "", opro = "R1" });
+    Erp.Insert("tirou102", new { mitm = "", opro = "R1", opno = 10, seqn = 1 });
 
     var items = All<P044::Items>(new P044::ItemsManager().ListItemsWithoutSupplierForPlanner("P0", "P9", 0, 9));
+    var routings = All<P007::Routings>(new P007::RoutingsManager().List("", "", "R0", "R9", 0, 9));
 
     Assert.Equal(new[] { "P1" }, items.Select(i => i.getItem()));
+    Assert.Equal(new[] { "R1" }, routings.Select(r => r.getRouting()));
   }
 
   private void inventory()

@@ -20,7 +20,7 @@ namespace ErpStandIn
       /// <summary>Array fields: a field f of N elements is stored as the columns f_1..f_N.</summary>
       public readonly Dictionary<string, int> Arrays = new Dictionary<string, int>(StringComparer.OrdinalIgnoreCase);
       public readonly Dictionary<int, List<string>> Indexes = new Dictionary<int, List<string>>();
-      /// <summary>The text and date columns, whose empty value is '' (that of the others is 0).</summary>
+      /// <summary>The text columns, whose empty value is '' (that of all others, dates included, is 0).</summary>
       public readonly HashSet<string> Texts = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
 
       public string Column(string name)
@@ -76,7 +76,7 @@ namespace ErpStandIn
       {
         Table table = new Table { Name = name };
         table.Columns.AddRange(strings(connection, "SELECT name FROM pragma_table_info('" + name + "') ORDER BY cid"));
-        table.Texts.UnionWith(strings(connection, "SELECT name FROM pragma_table_info('" + name + "') WHERE type IN ('TEXT', 'DATE')"));
+        table.Texts.UnionWith(strings(connection, "SELECT name FROM pragma_table_info('" + name + "') WHERE type = 'TEXT'"));
         foreach (string column in table.Columns)
         {
           int underscore = column.LastIndexOf('_');
