@@ -265,7 +265,7 @@ public class ItemsManager : OpenWorld.Adapter.Boi.BusinessObjectManager {
 			new BaanSqlQueryParameterSpec("ToPlanner", "i4", null)});
 		s_bsq_ShowItemDefaultData.setParameters(new BaanSqlQueryParameterSpec[] {
 			new BaanSqlQueryParameterSpec("itemtype", "i4", "tiitm002.kitm"),
-			new BaanSqlQueryParameterSpec("itemgroup", "string", "tiitm002.citq")});
+			new BaanSqlQueryParameterSpec("itemgroup", "string", "tiitm002.citg")});
 		s_bsq_ListInventoryOnHand.setParameters(new BaanSqlQueryParameterSpec[] {
 			new BaanSqlQueryParameterSpec("item", "string", "tiitm001.item")});
 		s_bsq_ListItemInventory.setParameters(new BaanSqlQueryParameterSpec[] {
