@@ -219,6 +219,7 @@ public class Lookup001To018Tests : ErpTest
     P008::Tasks shown = manager.Show(20);
     Assert.Equal(10.0, shown.getRoutingUnit());
     Assert.Equal("W2", shown.getWorkCenter());
+    Assert.Null(manager.Show(25));
     manager.addList(10, 20);
     manager.addShow(20);
     Assert.Equal(new[] { 10, 20, 20 }, Queued(manager).Select(bo => new P008::Tasks(bo).getTask()));

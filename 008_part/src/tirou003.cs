@@ -684,11 +684,11 @@ public class TasksManager : BusinessObjectManager
 
       bsqLayout = null;
 
-      // Both range ends use the same :Task value, so the range matches only that task code, under
-      // either task type from tcckot.mach.oper to tcckot.non.mach.oper. If more than one row
-      // qualifies, baanSqlQueryBusinessObject decides which one comes back.
+      // Both range ends use the same :Task value, and the tirou003.tano condition limits the match
+      // to that task code, under either task type from tcckot.mach.oper to tcckot.non.mach.oper. If
+      // more than one row qualifies, baanSqlQueryBusinessObject decides which one comes back.
       s_bsq_Show = new BaanSqlQuerySpec(
-        "select\ttirou003.tano, tirou003.dsca, tirou003.ckot, tirou003.sutm, \t        \t\t \ttirou003.rutm, tirou003.runi, tirou003.copo, tirou003.fixd, tirou003.cwoc \t        \t   from\t\ttirou003 \t        \t   where\ttirou003._index3 inrange {tcckot.mach.oper, :Task} and  \t        \t   \t\t{tcckot.non.mach.oper, :Task}",
+        "select\ttirou003.tano, tirou003.dsca, tirou003.ckot, tirou003.sutm, \t        \t\t \ttirou003.rutm, tirou003.runi, tirou003.copo, tirou003.fixd, tirou003.cwoc \t        \t   from\t\ttirou003 \t        \t   where\ttirou003._index3 inrange {tcckot.mach.oper, :Task} and  \t        \t   \t\t{tcckot.non.mach.oper, :Task} and tirou003.tano = :Task",
         "Show",
         bsqLayout,
         Type.GetType("Tasks")
