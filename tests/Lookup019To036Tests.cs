@@ -175,12 +175,11 @@ public class Lookup019To036Tests : ErpTest
     Assert.Equal(new[] { "W1", "W2" }, lines.Select(l => l.getWarehouse()));
     Assert.Equal(new short[] { 1, 2 }, lines.Select(l => l.getSequenceNumber()));
     Assert.Equal("F1", lines[1].getPlanItem());
-    // Show's query has no WHERE (a known fault): it gives the table's first row, here the one asked for.
-    Assert.Equal("A", manager.Show("F1", 1).getSubPlanItem());
+    Assert.Equal("B", manager.Show("F1", 2).getSubPlanItem());
     manager.addListForPlanner(0, 9, "F1", "F1", "C1", "C1", 0, 9);
-    manager.addShow("F1", 1);
+    manager.addShow("F1", 2);
     var queued = Queued(manager, bo => new P024::PlanningBillsOfMaterial(bo));
-    Assert.Equal(5, queued.Count);
+    Assert.Equal(3, queued.Count);
     Assert.Equal("B", queued[1].getSubPlanItem());
   }
 

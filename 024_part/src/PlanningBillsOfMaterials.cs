@@ -119,9 +119,9 @@ public class PlanningBillsOfMaterialManager : OpenWorld.Adapter.Boi.BusinessObje
 	private static OpenWorld.Adapter.Boi.BusinessObjectManager.BaanSqlQuerySpec s_bsq_ListForPlanner = new OpenWorld.Adapter.Boi.BusinessObjectManager.BaanSqlQuerySpec("SELECT timps210.plni, timps210.sern, timps210.spli, tdinv001.cwar:cwar             FROM   timps210, timps000, timps100, tdinv001, tcmcs003, tiitm001             WHERE  timps210._index1 INRANGE {timps000.apln, :FromPlanLevel,:FromPlanItem, :FromPlanContainer, :FromSequenceNumber} AND {timps000.apln,:ToPlanLevel,:ToPlanItem, :ToPlanContainer, :ToSequenceNumber} AND                    timps000.apln REFERS TO timps100 UNREF SKIP AND                    timps210.plvl = timps100.mnpl - 1 AND                                       timps210.spli REFERS TO tiitm001 UNREF SKIP AND                    tdinv001._index2 = {timps210.spli} AND                    tdinv001.cwar REFERS TO tcmcs003 UNREF SKIP AND                    (tdinv001.cwar = tiitm001.cwar OR tcmcs003.nwrh = tcyesno.no)", "ListForPlanner", null, System.Type.GetType("PlanningBillsOfMaterial"));
 	/// <summary>
 	/// Parameters planitem and sequencenumber are bound positionally as in Show. The query text
-	/// itself has no WHERE clause naming them.
+	/// names them in its WHERE clause.
 	/// </summary>
-	private static OpenWorld.Adapter.Boi.BusinessObjectManager.BaanSqlQuerySpec s_bsq_Show = new OpenWorld.Adapter.Boi.BusinessObjectManager.BaanSqlQuerySpec("SELECT timps210.*              FROM   timps210", "Show", null, System.Type.GetType("PlanningBillsOfMaterial"));
+	private static OpenWorld.Adapter.Boi.BusinessObjectManager.BaanSqlQuerySpec s_bsq_Show = new OpenWorld.Adapter.Boi.BusinessObjectManager.BaanSqlQuerySpec("SELECT timps210.*              FROM   timps210             WHERE  timps210.plni = :PlanItem AND                    timps210.sern = :SequenceNumber", "Show", null, System.Type.GetType("PlanningBillsOfMaterial"));
 	static PlanningBillsOfMaterialManager() {
 		// Parameters are bound by position, so this order must match the string array built in
 		// ListForPlanner and addListForPlanner: both planner levels first, then item, container
