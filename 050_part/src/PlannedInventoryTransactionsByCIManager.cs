@@ -22,10 +22,9 @@ using OpenWorld.Adapter.Boi;
             // A null layout leaves the result shape to the select list of the query.
             BaanSqlQueryLayoutSpec bqlAReworkOrdersForPlanner = null;
             // Rows are limited to the shop-floor order kind (tckoor.act.sfc) through the second
-            // field of _index1. The lower position bound is the literal 1, so FromPosition is
-            // passed in but does not take part in the range. Lines with no matching tisfc001 or
-            // tipcs021 record are dropped (UNREF SKIP).
-            s_bsq_ListReworkOrdersForPlanner = new BaanSqlQuerySpec("SELECT tipcs500.cprj, tipcs500.koor, tipcs500.orno, tipcs500.kotr, tipcs500.pono,                     tipcs500.sern, tipcs500.item, tipcs500.date, tipcs500.qana, tipcs021.cwar:cwar             FROM tipcs500, tisfc001, tipcs021             WHERE tipcs500._index1 INRANGE {:FromProject,tckoor.act.sfc,:FromOrder,:FromTransactionType,1,:FromSequenceNumber} AND {:ToProject,tckoor.act.sfc,:ToOrder,:ToTransactionType,:ToPosition,:ToSequenceNumber} AND                    {tipcs500.cprj, tipcs500.item, tipcs500.orno} REFERS TO tisfc001._index2 UNREF SKIP AND                    {tipcs500.cprj, tipcs500.item} REFERS TO tipcs021 UNREF SKIP", 
+            // field of _index1. The position range runs from FromPosition to ToPosition. Lines
+            // with no matching tisfc001 or tipcs021 record are dropped (UNREF SKIP).
+            s_bsq_ListReworkOrdersForPlanner = new BaanSqlQuerySpec("SELECT tipcs500.cprj, tipcs500.koor, tipcs500.orno, tipcs500.kotr, tipcs500.pono,                     tipcs500.sern, tipcs500.item, tipcs500.date, tipcs500.qana, tipcs021.cwar:cwar             FROM tipcs500, tisfc001, tipcs021             WHERE tipcs500._index1 INRANGE {:FromProject,tckoor.act.sfc,:FromOrder,:FromTransactionType,:FromPosition,:FromSequenceNumber} AND {:ToProject,tckoor.act.sfc,:ToOrder,:ToTransactionType,:ToPosition,:ToSequenceNumber} AND                    {tipcs500.cprj, tipcs500.item, tipcs500.orno} REFERS TO tisfc001._index2 UNREF SKIP AND                    {tipcs500.cprj, tipcs500.item} REFERS TO tipcs021 UNREF SKIP", 
 				"ListReworkOrdersForPlanner", bqlAReworkOrdersForPlanner, Type.GetType("PlannedInventoryTransactionsByCI"));
             // The order of this array fixes where each value goes. The sParams arrays built in
             // ListReworkOrdersForPlanner and addListReworkOrdersForPlanner fill slots by position,
@@ -225,8 +224,7 @@ using OpenWorld.Adapter.Boi;
         /// </summary>
         public PlannedInventoryTransactionsByCIIterator ListReworkOrdersForPlanner(string p_FromProject, string p_ToProject, int p_FromOrder, int p_ToOrder, byte p_FromTransactionType, byte p_ToTransactionType, short p_FromPosition, short p_ToPosition, short p_FromSequenceNumber, short p_ToSequenceNumber)
         {
-            // Ten slots in spec order. sParams[6] is bound even though the query's lower range
-            // uses the literal position 1.
+            // Ten slots in spec order. sParams[6] is the lower position bound of the range.
             string[] sParams = new string[10];
             sParams[0] = p_FromProject;
             sParams[1] = p_ToProject;
