@@ -252,8 +252,8 @@ public class ReplenishmentOrdersManager : BusinessObjectManager
 	    new BusinessObjectManager.BaanSqlQueryParameterSpec("ToPosition", "i2", "tdrpl100.pono"),
 	    new BusinessObjectManager.BaanSqlQueryParameterSpec("FromDelivery", "ui1", "tdrpl100.srnb"),
 	    new BusinessObjectManager.BaanSqlQueryParameterSpec("ToDelivery", "ui1", "tdrpl100.srnb"),
-	    new BusinessObjectManager.BaanSqlQueryParameterSpec("fromordersystem", "ui1", "tiitm001.osys"),
-	    new BusinessObjectManager.BaanSqlQueryParameterSpec("toordersystem", "ui1", "tiitm001.osys"),
+	    new BusinessObjectManager.BaanSqlQueryParameterSpec("FromOrderSystem", "ui1", "tiitm001.osys"),
+	    new BusinessObjectManager.BaanSqlQueryParameterSpec("ToOrderSystem", "ui1", "tiitm001.osys"),
         };
         s_bsq_ListForPlanner.setParameters(bsql_parameters);
 
