@@ -241,7 +241,6 @@ public class JoinedPartsTests : ErpTest
     Erp.Insert("tirou001", new { cwoc = "WC1", wttm = 1.5 });
     P066::RoutingsByItemManager manager = new P066::RoutingsByItemManager();
 
-    // Show is left out: its given SQL filters on tirou101, which its FROM lacks (README, known faults).
     var routings = All<P066::Items>(manager.ListRoutingForPlanner("A", "Z", 0, 9));
     var standard = All<P066::Items>(manager.ListStdRoutingForPlanner("A", "Z", 0, 9));
     var generic = All<P066::Items>(manager.ListGenericRoutingForPlanner("A", "Z", 0, 9));
@@ -264,6 +263,8 @@ public class JoinedPartsTests : ErpTest
     Assert.Equal(1.5f, genericSteps[1].getWaitingTime());
     Assert.Equal(2.5, manager.ShowGenericRouting("G", 10, 2).getPlanningProductionTime());
     Assert.Equal(0.75, manager.ShowOperation("A", "RA", 20, 2).getRunTime());
+    Assert.Equal("Item B", manager.Show("B", "RB").getDescription());
+    Assert.Null(manager.Show("B", "RA"));
     manager.addListRoutingForPlanner("A", "Z", 0, 9);
     manager.addListStdRoutingForPlanner("A", "Z", 0, 9);
     manager.addListGenericRoutingForPlanner("A", "Z", 0, 9);

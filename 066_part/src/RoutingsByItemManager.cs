@@ -322,7 +322,7 @@ public class RoutingsByItemManager : OpenWorld.Adapter.Boi.BusinessObjectManager
         layoutDef = null;
 
         s_bsq_Show= new OpenWorld.Adapter.Boi.BusinessObjectManager.BaanSqlQuerySpec("SELECT tiitm001.*" +
-            "              FROM   tiitm001 WHERE tirou101._index1 = {:Item}", "Show", layoutDef, System.Type.GetType("Items"));
+            "              FROM   tiitm001, tirou101 WHERE tiitm001._index1 = {:Item} AND tirou101._index1 = {tiitm001.item, :Routing}", "Show", layoutDef, System.Type.GetType("Items"));
         parameters = new OpenWorld.Adapter.Boi.BusinessObjectManager.BaanSqlQueryParameterSpec[2];
         parameters[0] = new OpenWorld.Adapter.Boi.BusinessObjectManager.BaanSqlQueryParameterSpec("Item","string", "tiitm001.item");
         parameters[1] = new OpenWorld.Adapter.Boi.BusinessObjectManager.BaanSqlQueryParameterSpec("Routing","string", "tirou101.opro");
