@@ -579,11 +579,11 @@ public class Lookup055To073Tests : ErpTest
     Assert.Equal(2, orders[1].getPositionNumber());
     Assert.Equal(6.0, orders[1].getQuantity());
     Assert.Equal(3, orders[1].getPlannedOrderType());
-    Assert.Equal("A", manager.Show(3, "11", 2, "1", 1).getItem());
+    Assert.Equal("B", manager.Show(3, "12", 2, "2", 2).getItem());
+    Assert.Null(manager.Show(3, "12", 2, "2", 1));
     manager.addListForPlanner();
-    manager.addShow(3, "11", 2, "1", 1);
-    // Show has no WHERE (a known fault): queued, it gives every row; its first row is checked.
-    Assert.Equal(new[] { "A", "B", "A" }, Queued(manager).Take(3).Select(bo => new P072::TransferredPRPOrders(bo).getItem()));
+    manager.addShow(3, "12", 2, "2", 2);
+    Assert.Equal(new[] { "A", "B", "B" }, Queued(manager).Select(bo => new P072::TransferredPRPOrders(bo).getItem()));
   }
 
   [Fact]

@@ -48,7 +48,9 @@ public class TransferredPRPOrdersManager : BusinessObjectManager {
 	///////////////////////////
 
 	s_bsq_Show = new OpenWorld.Adapter.Boi.BusinessObjectManager.BaanSqlQuerySpec(
-	    "SELECT * FROM tipcs550", 
+	    "SELECT * FROM tipcs550 WHERE tipcs550.koor = :PlannedOrderType" 
+		+ " AND tipcs550.orno = :PlannedOrderNumber AND tipcs550.plko = :OrderType" 
+		+ " AND tipcs550.plno = :OrderNumber AND tipcs550.pono = :PositionNumber", 
 	    "Show", s_bsq_Show_Layout, Type.GetType("TransferredPRPOrders"));
 
 	// The order here must match the order in which Show and addShow fill their parameter arrays.
