@@ -100,6 +100,7 @@ public class Lookup001To018Tests : ErpTest
     Assert.Equal("Bolt", shown.getDescription());
     Assert.Equal(10.0, shown.getItemDataByWarehouseAt(0).getNetInventoryOnHand());
     Assert.Null(manager.Show("A", 9));
+    Assert.Null(manager.Show("AA", 50));
     Assert.Equal("kg", manager.ShowItemDefaultData(2, "G3").getInventoryUnit());
     Assert.Equal(1.0, manager.ShowItemInventory("A").getNetInventoryOnHold());
     manager.addListForScheduler("A", "C", 0, 9);

@@ -94,6 +94,7 @@ public class ItemsManager : OpenWorld.Adapter.Boi.BusinessObjectManager {
 "\t        \t   from\t\ttiitm001, tccom001 t1, tccom001 t2 " + 
 "\t        \t   where\ttiitm001._index2 inrange {tckitm.purchase, :Item} and  " + 
 "\t        \t   \t\t{tckitm.manufacture, :Item} and  " + 
+"\t        \t   \t\ttiitm001.item = :Item and  " + 
 "\t        \t   \t\ttiitm001.cplb = :Planner and  " + 
 "\t        \t   \t\ttiitm001.buyr refers to t1 unref clear and  " + 
 "\t        \t   \t\ttiitm001.cplb refers to t2 unref clear", 
