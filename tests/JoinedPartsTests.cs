@@ -99,19 +99,18 @@ public class JoinedPartsTests : ErpTest
     Erp.Insert("timrp050", new { orno = 2, koor = 1, pono = 1, plno = 101, plko = 3, item = "B", quan = 7.5, cwar = "W9" });
     P032::TransferredMRPOrdersManager manager = new P032::TransferredMRPOrdersManager();
 
-    // ListForPlanner has no condition that leaves a row out; Show has no WHERE (README, known faults).
+    // ListForPlanner has no condition that leaves a row out.
     var orders = All<P032::TransferredMRPOrders>(manager.ListForPlanner());
-    P032::TransferredMRPOrders shown = manager.Show(1, "1", 3, "100", 1);
+    P032::TransferredMRPOrders shown = manager.Show(1, "2", 3, "101", 1);
 
     Assert.Equal(new[] { 5.0, 7.5 }, orders.Select(o => o.getQuantity()));
     Assert.Equal(new[] { 100, 101 }, orders.Select(o => o.getOrderNumber()));
     Assert.Equal(2, orders[0].getWarehouseType());
-    Assert.Equal(5.0, shown.getQuantity());
-    Assert.Equal("A", shown.getItem());
+    Assert.Equal(7.5, shown.getQuantity());
+    Assert.Equal("B", shown.getItem());
     manager.addListForPlanner();
-    manager.addShow(1, "1", 3, "100", 1);
-    // Queued, Show's query without WHERE brings the whole table.
-    Assert.Equal(new[] { 5.0, 7.5, 5.0, 7.5 }, Queued(manager).Select(bo => new P032::TransferredMRPOrders(bo).getQuantity()));
+    manager.addShow(1, "2", 3, "101", 1);
+    Assert.Equal(new[] { 5.0, 7.5, 7.5 }, Queued(manager).Select(bo => new P032::TransferredMRPOrders(bo).getQuantity()));
   }
 
   [Fact]

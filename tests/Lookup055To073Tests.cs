@@ -537,11 +537,10 @@ public class Lookup055To073Tests : ErpTest
     Assert.Equal("W4", orders[1].getFromWarehouse());
     Assert.Equal("W3", orders[1].getToWarehouse());
     Assert.Equal(6.0, orders[1].getQuantity());
-    Assert.Equal("A", manager.Show(3, 2, "11", "1", 1).getItem());
+    Assert.Equal("B", manager.Show(3, 2, "12", "2", 1).getItem());
     manager.addListForPlanner();
-    manager.addShow(3, 2, "11", "1", 1);
-    // Show has no WHERE (a known fault): queued, it gives every row; its first row is checked.
-    Assert.Equal(new[] { "A", "B", "A" }, Queued(manager).Take(3).Select(bo => new P070::TransferredDRPOrders(bo).getItem()));
+    manager.addShow(3, 2, "12", "2", 1);
+    Assert.Equal(new[] { "A", "B", "B" }, Queued(manager).Select(bo => new P070::TransferredDRPOrders(bo).getItem()));
   }
 
   [Fact]
@@ -559,11 +558,10 @@ public class Lookup055To073Tests : ErpTest
     Assert.Equal(2, orders[0].getWarehouseType());
     Assert.Equal(200, orders[1].getCompany());
     Assert.Equal(12, orders[1].getPlannedOrderNumber());
-    Assert.Equal("A", manager.Show(3, "11", 2, "1", 1).getItem());
+    Assert.Equal("B", manager.Show(3, "12", 2, "2", 1).getItem());
     manager.addListForPlanner();
-    manager.addShow(3, "11", 2, "1", 1);
-    // Show has no WHERE (a known fault): queued, it gives every row; its first row is checked.
-    Assert.Equal(new[] { "A", "B", "A" }, Queued(manager).Take(3).Select(bo => new P071::TransferredMPSOrders(bo).getItem()));
+    manager.addShow(3, "12", 2, "2", 1);
+    Assert.Equal(new[] { "A", "B", "B" }, Queued(manager).Select(bo => new P071::TransferredMPSOrders(bo).getItem()));
   }
 
   [Fact]

@@ -40,11 +40,13 @@ public class TransferredMRPOrdersManager : BusinessObjectManager
 
     bsql_list_so_far = null;
 
-    // Parameters are declared but the statement has no WHERE clause; filtering on the five keys
-    // rests on the adapter.
+    // The five keys pair with the columns as the record's tags do: PlannedOrderType with koor,
+    // PlannedOrderNumber with orno, OrderType with plko and OrderNumber with plno.
     s_bsq_Show =
       (new BusinessObjectManager.BaanSqlQuerySpec(
-        "SELECT * FROM timrp050",
+        "SELECT * FROM timrp050" + 
+	  " WHERE timrp050.koor = :PlannedOrderType AND timrp050.orno = :PlannedOrderNumber AND" + 
+	  " timrp050.plko = :OrderType AND timrp050.plno = :OrderNumber AND timrp050.pono = :PositionNumber",
         "Show",
         bsql_list_so_far, Type.GetType("TransferredMRPOrders")));
     // Order must match the ssq_params array in Show and addShow. PlannedOrderNumber and

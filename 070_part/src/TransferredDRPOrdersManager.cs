@@ -129,7 +129,9 @@ public class TransferredDRPOrdersManager : BusinessObjectManager {
 
       l_LayoutSpec = null;
       s_bsq_Show = new BusinessObjectManager.BaanSqlQuerySpec(
-            "SELECT * FROM trdrp050",
+            "SELECT * FROM trdrp050 WHERE trdrp050.koor = :PlannedOrderType AND " +
+            "trdrp050.plko = :OrderType AND trdrp050.orno = :PlannedOrderNumber AND " +
+            "trdrp050.plno = :OrderNumber AND trdrp050.pono = :PositionNumber",
             "Show",
             l_LayoutSpec,
             Type.GetType("TransferredDRPOrders"));

@@ -405,7 +405,7 @@ public class TransferredMPSOrdersManager : BusinessObjectManager
 
 		// The five parameters below are positional. Their order and types (ui1 = byte, string, i2
 		// = short) must match the array built in Show and addShow.
-		s_bsq_Show = new BaanSqlQuerySpec("SELECT * FROM timps550", "Show", bsql, Type.GetType("TransferredMPSOrders"));
+		s_bsq_Show = new BaanSqlQuerySpec("SELECT * FROM timps550 WHERE timps550.koor = :PlannedOrderType AND timps550.orno = :PlannedOrderNumber AND timps550.plko = :OrderType AND timps550.plno = :OrderNumber AND timps550.pono = :PositionNumber", "Show", bsql, Type.GetType("TransferredMPSOrders"));
 		BaanSqlQueryParameterSpec[] bsqpa = new BaanSqlQueryParameterSpec[5]; 
 		bsqpa[0] = new BaanSqlQueryParameterSpec("PlannedOrderType", "ui1", null); 
 		bsqpa[1] = new BaanSqlQueryParameterSpec("PlannedOrderNumber", "string", null); 
