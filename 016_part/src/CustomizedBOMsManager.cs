@@ -80,7 +80,7 @@ public class CustomizedBOMsManager : BusinessObjectManager
 		// order system range. When TransferProjectsWithoutDemand is not yes, a project needs at
 		// least one tipcs500 requirement.
 		s_bsq_ListForPlanner = new BaanSqlQuerySpec("SELECT tipcs022.cprj, tipcs022.mitm, tipcs022.pono, tipcs022.sitm, tipcs022.opno,                    tipcs022.qana, tipcs022.cwar, tipcs022.cpha, tipcs022.scpf, tipcs022.opol,                    tipcs021.unom:unom, tiitm001.cwar:dcwar, tcmcs003.nwrh:nwrh, tcmcs003.typw:typw,                     tipcs021a.cwar:pcscwar             FROM tipcs022, tipcs021, tiitm001, tcmcs003, tipcs020, tipcs021 tipcs021a             WHERE tipcs022._index1 INRANGE {:FromProject,:FromManufacturedItem,:FromPosition} AND {:ToProject,:ToManufacturedItem,:ToPosition} AND                   tipcs022.qana != 0 AND                   tipcs022.cprj REFERS TO tipcs020 AND                   tipcs020.kopr = tckopr.single.project AND                   tipcs020.psts IN (tcpsts.simulation, tcpsts.active) AND                   {tipcs022.cprj, tipcs022.mitm} REFERS TO tipcs021 AND                   tipcs022.cwar REFERS TO tcmcs003 AND                   tipcs022.sitm REFERS TO tiitm001 UNREF CLEAR AND                   {tipcs022.cprj, tipcs022.sitm} REFERS TO tipcs021a UNREF CLEAR AND                   (tipcs022.opol = tcittb.customized OR tiitm001.osys INRANGE :FromOrderSystem AND :ToOrderSystem) AND                   (:TransferProjectsWithoutDemand = tcyesno.yes OR                      EXISTS (SELECT tipcs500.cprj                             FROM tipcs500                             WHERE tipcs500._index1 = {tipcs022.cprj} AND                                   tipcs500.kotr = tckotr.requirement))", "ListForPlanner", layoutSpec, Type.GetType("CustomizedBOMs"));
-		BaanSqlQueryParameterSpec[] obj = new BaanSqlQueryParameterSpec[9]
+		BaanSqlQueryParameterSpec[] listForPlannerParameters = new BaanSqlQueryParameterSpec[9]
 		{
 			new BaanSqlQueryParameterSpec("FromProject", "string", "cprj"),
 			new BaanSqlQueryParameterSpec("ToProject", "string", "cprj"),
@@ -92,16 +92,16 @@ public class CustomizedBOMsManager : BusinessObjectManager
 			new BaanSqlQueryParameterSpec("toordersystem", "ui1", null),
 			new BaanSqlQueryParameterSpec("transferprojectswithoutdemand", "i1", null)
 		};
-		s_bsq_ListForPlanner.setParameters(obj);
+		s_bsq_ListForPlanner.setParameters(listForPlannerParameters);
 		layoutSpec = null;
 		// This is an exact match on all three key fields, so at most one row is returned.
 		s_bsq_Show = new BaanSqlQuerySpec("SELECT tipcs022.*              FROM tipcs022              WHERE tipcs022._index1 = {:Project,:ManufacturedItem,:Position}", "Show", layoutSpec, Type.GetType("CustomizedBOMs"));
-		BaanSqlQueryParameterSpec[] obj2 = new BaanSqlQueryParameterSpec[3]
+		BaanSqlQueryParameterSpec[] showParameters = new BaanSqlQueryParameterSpec[3]
 		{
 			new BaanSqlQueryParameterSpec("Project", "string", "cprj"),
 			new BaanSqlQueryParameterSpec("ManufacturedItem", "string", "mitm"),
 			new BaanSqlQueryParameterSpec("Position", "i2", "pono")
 		};
-		s_bsq_Show.setParameters(obj2);
+		s_bsq_Show.setParameters(showParameters);
 	}
 }
